@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using Rg.Plugins.Popup.Extensions;
+using Rg.Plugins.Popup.Services;
+using RalmeLin.Constant;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using RalmeLin.General;
+using RalmeLin.Model;
+using Rg.Plugins.Popup;
+
+namespace RalmeLin
+{
+    public class TTAlertButton
+    {
+        public string text = "";
+        public TTAlertButtonType btnType;
+        public Action action;
+        public Action<string> actionWithString;
+
+        public TTAlertButton(string text, TTAlertButtonType btnType = TTAlertButtonType.Default, Action handler = null, Action<string> handlerWithString = null)
+        {
+            this.text = text;
+            this.btnType = btnType;
+            this.action = handler;
+            this.actionWithString = handlerWithString;
+        }
+
+    }
+    
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ListViewPopup : Rg.Plugins.Popup.Pages.PopupPage
+    {
+        Action<int> completionHandler;
+
+        public ListViewPopup(List<string> data, Action<int> completion)
+        {
+            this.completionHandler = completion;
+            InitializeComponent();
+            this.Content.BackgroundColor = Color.Transparent;
+            popupListViewFrame.IsClippedToBounds = true;
+            // Five or fewer rows get 40 each, matching RowHeight in the XAML, so 3 items ask for
+            // 120; more than five cap at 200 and scroll.
+            PopupListView.HeightRequest = data.Count > 5 ? 200 : data.Count*40; //screen height of PopupListView
+            PopupListView.ItemsSource = data;
+
+            PopupListView.ItemSelected += PopupListView_ItemSelected;
+        }
+
+        private async void PopupListView_ItemSelected(object sender, SelectedItemChangedEventArgs e)
+        {
+            // The popup is removed before the handler runs, so a handler that opens another popup
+            // finds this one already gone.
+            await PopupNavigation.Instance.PopAsync();
+            completionHandler(e.SelectedItemIndex);
+            // Cleared after the first call, so a second selection event throws instead of
+            // reporting a position twice.
+            completionHandler = null;
+        }
+
+        public async void Show()
+        {
+            // Pushes only when no popup is open; otherwise the call does nothing and the
+            // completion never fires.
+            if (PopupNavigation.Instance.PopupStack.Count == 0)
+            {
+                await PopupNavigation.Instance.PushAsync(this);
+            }
+        }
+    }
+}

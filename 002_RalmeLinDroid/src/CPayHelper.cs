@@ -1,0 +1,22 @@
+using Android.App;
+using Android.Content;
+using Android.Graphics;
+using Android.OS;
+using Android.Runtime;
+using CommonService;
+using Java.IO;
+using Xamarin.Forms;
+using static CommonService.CommonService;
+
+namespace RalmeLin.Droid
+{
+    /// <summary>
+    /// Has no state; the parameterless constructor is its only member.
+    /// </summary>
+    public class CpayHelper
+    {
+        public CpayHelper()
+        {
+        }
+    }
+}
