@@ -1,0 +1,272 @@
+// Stand-in for the company's backend server (the routes of TTHttpURL that the app reaches), its S3 storage
+// (penalty photos, lot logos; path-style), the version-control file and the payment gateway page (a billing
+// service: it only ever answers unpaid/pending; a test marks a payment paid via POST /test/payments/{ref}/paid).
+// Run: dotnet run --project stubs/Server -- --port 5080 [--data seed.json]; in-process: BackendServer.Start(0).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.Encodings.Web;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Hosting.Server.Features;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
+using Microsoft.Extensions.Logging;
+
+namespace RalmeLin.Stubs.Server
+{
+    public sealed class RunningServer : IDisposable, IAsyncDisposable
+    {
+        public WebApplication App { get; init; }
+        public Store Store { get; init; }
+        public string BaseUrl { get; init; }
+        public async ValueTask DisposeAsync() { await App.StopAsync(); await App.DisposeAsync(); }
+        public void Dispose() => DisposeAsync().AsTask().GetAwaiter().GetResult();
+    }
+
+    public static class BackendServer
+    {
+        static readonly JsonSerializerOptions Json = new() { PropertyNamingPolicy = null, IncludeFields = true, Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
+        const string S3Ns = "http://s3.amazonaws.com/doc/2006-03-01/";
+
+        public static void Main(string[] args)
+        {
+            var app = Build(args);
+            app.Start();
+            Console.WriteLine("Server listening on " + string.Join(", ", app.Urls));
+            app.WaitForShutdown();
+        }
+
+        /// <summary>Starts on 127.0.0.1:port (0 = a free port) with the given seed file (null = seed.json beside the assembly).</summary>
+        public static RunningServer Start(int port = 0, string dataFile = null)
+        {
+            var args = new List<string> { "--port", port.ToString() };
+            if (dataFile != null) args.AddRange(new[] { "--data", dataFile });
+            var app = Build(args.ToArray());
+            app.StartAsync().GetAwaiter().GetResult();
+            var url = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
+            return new RunningServer { App = app, Store = app.Services.GetRequiredService<Store>(), BaseUrl = url.TrimEnd('/') };
+        }
+
+        static string Arg(string[] args, string name, string def)
+        {
+            var i = Array.IndexOf(args, name);
+            return i >= 0 && i + 1 < args.Length ? args[i + 1] : def;
+        }
+
+        public static WebApplication Build(string[] args)
+        {
+            var port = int.Parse(Arg(args, "--port", "5080"));
+            var data = Arg(args, "--data", Path.Combine(AppContext.BaseDirectory, "seed.json"));
+            var builder = WebApplication.CreateBuilder(new WebApplicationOptions { ContentRootPath = AppContext.BaseDirectory });
+            builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
+            builder.Logging.SetMinimumLevel(LogLevel.Warning);
+            builder.Services.AddSingleton(new Store(data));
+            var app = builder.Build();
+            var st = app.Services.GetRequiredService<Store>();
+
+            // ---- officer: register device, login (no auth), logout ----
+            app.MapPost("/api/officer/register-device", async (HttpContext c) =>
+            {
+                var b = await Body(c.Request);
+                lock (st.Gate) return Env(st.RegisterDevice(Req.S(b, "mobileId")));
+            });
+            app.MapPost("/api/officer/login", async (HttpContext c) =>
+            {
+                var b = await Body(c.Request);
+                lock (st.Gate) return Env(st.Login(Req.S(b, "username"), Req.S(b, "password"), Req.S(b, "mobileId")));
+            });
+
+            var api = app.MapGroup("/api").AddEndpointFilter(async (ctx, next) =>
+            {
+                var h = ctx.HttpContext.Request.Headers.Authorization.ToString();
+                var token = h.StartsWith("Bearer ", StringComparison.OrdinalIgnoreCase) ? h[7..].Trim() : null;
+                Officer o;
+                lock (st.Gate) o = st.ByToken(token);
+                if (o == null) return Results.Json(new { code = 3, message = "invalid token", data = (object)null }, Json, statusCode: 401);
+                ctx.HttpContext.Items["officer"] = o;
+                return await next(ctx);
+            });
+            RequestDelegate Op(Func<Officer, JsonNode, HttpContext, Answer> f) => async c =>
+            {
+                var b = await Body(c.Request);
+                IResult r;
+                lock (st.Gate) r = Env(f((Officer)c.Items["officer"], b, c));
+                await r.ExecuteAsync(c);
+            };
+
+            api.MapPost("/officer/logout", Op((o, b, c) =>
+            {
+                foreach (var t in st.Tokens.Where(t => t.Value == o.userId).Select(t => t.Key).ToList()) st.Tokens.Remove(t);
+                return new(0, "logged out");
+            }));
+
+            // ---- valet parking ----
+            api.MapGet("/valet-parking/parking-lot", Op((o, b, c) => new(0, "success", st.ValetLots(o))));
+            api.MapPost("/v2/valet-parking/parking-record", Op((o, b, c) => st.ValetList(o, Req.S(b, "startDateTime"), Req.S(b, "endDateTime"),
+                Req.I(b, "viewLimitOffset"), Req.I(b, "parkingLotId"), Req.B(b, "isComplete"), Base(c))));
+            api.MapPost("/valet-parking/parking-record-details", Op((o, b, c) => st.ValetDetails(o, Req.I(b, "recordId"), Base(c))));
+            api.MapPost("/valet-parking/entry", Op((o, b, c) => st.CreateEntry(o, Req.I(b, "parkingLotId"), Req.I(b, "parkingRateId"),
+                Req.I(b, "parkingBayId"), Req.S(b, "vehicleNo"), Req.S(b, "customerName"), Req.S(b, "timeIn"))));
+            api.MapPost("/valet-parking/calculate", Op((o, b, c) => st.Calculate(o, Req.I(b, "parkingRateID"), Req.S(b, "entryTime"),
+                Req.S(b, "timeZone"), Req.I(b, "holidayListID"))));
+            api.MapPost("/valet-parking/get-payment-data", Op((o, b, c) => st.ValetPaymentData(o, Req.I(b, "id"), Req.D(b, "total"), Req.S(b, "custName"))));
+            api.MapPost("/valet-parking/transaction", Op((o, b, c) => st.ValetTransaction(o, b)));
+            api.MapPut("/valet-parking/exit", Op((o, b, c) => st.Exit(o, Req.I(b, "id"))));
+
+            // ---- penalty ----
+            api.MapGet("/penalty/parking-lot", Op((o, b, c) => new(0, "success", st.PenaltyLots(o))));
+            api.MapGet("/v2/penalty/penalty-rules", Op((o, b, c) => new(0, "success", st.PenaltyRules(o))));
+            api.MapPost("/v2/penalty/penalty-record", Op((o, b, c) => st.PenaltyList(o, Req.S(b, "startDateTime"), Req.S(b, "endDateTime"),
+                Req.I(b, "viewLimitOffset"), Req.I(b, "parkingLotId"), Req.B(b, "isComplete"), Base(c))));
+            api.MapPost("/penalty/penalty-record-details", Op((o, b, c) => st.PenaltyDetails(o, Req.I(b, "recordId"), Base(c))));
+            api.MapPost("/penalty/create", Op((o, b, c) => st.CreatePenalty(o, Req.S(b, "vehicleNo"), Req.I(b, "parkingLotId"), Req.I(b, "penaltyRuleId"),
+                (b?["penaltyPhotoFileName"] as JsonArray)?.Select(Req.S).ToList() ?? new List<string>())));
+            api.MapPost("/penalty/create-penalty-invoice", Op((o, b, c) => st.CreateInvoice(o, b)));
+            api.MapPost("/penalty/get-payment-data/{penaltyId}", Op((o, b, c) => int.TryParse(
+                c.Request.RouteValues["penaltyId"]?.ToString(), out var id) ? st.PenaltyPaymentData(o, id) : new(1, "no record found")));
+            api.MapPost("/penalty/transaction", Op((o, b, c) => st.PenaltyTransaction(o, b)));
+            app.Map("/api/{**rest}", () => Results.Json(new { code = Store.Generic, message = "unknown route", data = (object)null }, Json, statusCode: 404));
+
+            // ---- version control file, payment gateway page, test hook ----
+            app.MapGet("/version-control.json", (HttpContext c) =>
+            {
+                string text;
+                lock (st.Gate) text = st.D.versionControl?.ToJsonString() ?? "{}";
+                return Results.Text(text.Replace("{base}", Base(c)), "application/json");
+            });
+            app.MapPost("/payment/gateway", async (HttpContext c) =>
+            {
+                var raw = await new StreamReader(c.Request.Body).ReadToEndAsync();
+                var at = raw.IndexOf("encryptedData=", StringComparison.Ordinal);
+                var enc = at < 0 ? "" : Uri.UnescapeDataString(raw[(at + 14)..].Split('&')[0]).Replace(' ', '+');
+                string reference = null, body;
+                try { reference = JsonNode.Parse(QrCrypto.Decrypt(enc))?["reference"]?.GetValue<string>(); } catch (Exception) { }
+                lock (st.Gate)
+                {
+                    var p = reference == null ? null : st.FindPayment(reference);
+                    body = p == null ? "<h1>Invalid payment request</h1>"
+                        : $"<h1>Payment gateway</h1><p>Reference: <span id=\"reference\">{WebUtility.HtmlEncode(p.reference)}</span></p>"
+                          + $"<p>Amount: {p.amount:0.00}</p><p>Status: <span id=\"status\">{(p.status == "paid" ? "PAID" : "UNPAID - payment pending")}</span></p>";
+                }
+                return Results.Content($"<!DOCTYPE html><html><head><title>Payment</title></head><body>{body}</body></html>", "text/html", statusCode: 200);
+            });
+            app.MapPost("/test/payments/{reference}/paid", (string reference, int? method) =>
+            {
+                lock (st.Gate)
+                {
+                    var p = st.FindPayment(reference);
+                    if (p == null) return Env(new(1, "no record found"));
+                    p.status = "paid";
+                    p.method = method ?? 0;
+                    return Env(new(0, "payment marked paid", new { p.reference, p.status, p.method }));
+                }
+            });
+
+            // ---- S3 (path-style): buckets and objects ----
+            app.MapMethods("/{bucket}", new[] { "GET", "HEAD" }, (string bucket, HttpContext c) =>
+            {
+                lock (st.Gate)
+                {
+                    if (!st.Buckets.Contains(bucket)) return S3Error(c, 404, "NoSuchBucket", "/" + bucket);
+                    if (c.Request.Method == "HEAD") return Results.Ok();
+                    if (c.Request.Query.ContainsKey("acl"))
+                        return Xml($"<AccessControlPolicy xmlns=\"{S3Ns}\"><Owner><ID>stub</ID><DisplayName>stub</DisplayName></Owner><AccessControlList><Grant>"
+                            + "<Grantee xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xsi:type=\"CanonicalUser\"><ID>stub</ID><DisplayName>stub</DisplayName></Grantee>"
+                            + "<Permission>FULL_CONTROL</Permission></Grant></AccessControlList></AccessControlPolicy>");
+                    if (c.Request.Query.ContainsKey("location")) return Xml($"<LocationConstraint xmlns=\"{S3Ns}\">ap-southeast-1</LocationConstraint>");
+                    var prefix = c.Request.Query["prefix"].ToString();
+                    var items = st.Objects.Where(kv => kv.Key.StartsWith(bucket + "/" + prefix, StringComparison.Ordinal)).OrderBy(kv => kv.Key, StringComparer.Ordinal)
+                        .Select(kv => $"<Contents><Key>{WebUtility.HtmlEncode(kv.Key[(bucket.Length + 1)..])}</Key><LastModified>{kv.Value.modified:yyyy-MM-ddTHH:mm:ss.fffZ}</LastModified>"
+                            + $"<ETag>{ETag(kv.Value.data)}</ETag><Size>{kv.Value.data.Length}</Size><StorageClass>STANDARD</StorageClass></Contents>");
+                    return Xml($"<ListBucketResult xmlns=\"{S3Ns}\"><Name>{bucket}</Name><Prefix>{WebUtility.HtmlEncode(prefix)}</Prefix><MaxKeys>1000</MaxKeys><IsTruncated>false</IsTruncated>{string.Concat(items)}</ListBucketResult>");
+                }
+            });
+            app.MapPut("/{bucket}", async (string bucket, HttpContext c) =>
+            {
+                await c.Request.Body.CopyToAsync(Stream.Null);
+                lock (st.Gate) st.Buckets.Add(bucket);
+                c.Response.Headers.Location = "/" + bucket;
+                return Results.Ok();
+            });
+            app.MapMethods("/{bucket}/{**key}", new[] { "GET", "HEAD" }, (string bucket, string key, HttpContext c) =>
+            {
+                lock (st.Gate)
+                {
+                    if (!st.Buckets.Contains(bucket)) return S3Error(c, 404, "NoSuchBucket", $"/{bucket}/{key}");
+                    if (!st.Objects.TryGetValue(bucket + "/" + key, out var obj)) return S3Error(c, 404, "NoSuchKey", $"/{bucket}/{key}");
+                    c.Response.Headers.ETag = ETag(obj.data);
+                    c.Response.Headers.LastModified = obj.modified.ToString("R");
+                    c.Response.ContentType = obj.type;
+                    c.Response.ContentLength = obj.data.Length;
+                    return c.Request.Method == "HEAD" ? Results.Empty : Results.Bytes(obj.data, obj.type);
+                }
+            });
+            app.MapPut("/{bucket}/{**key}", async (string bucket, string key, HttpContext c) =>
+            {
+                var data = await ReadS3Body(c.Request);
+                lock (st.Gate)
+                {
+                    if (!st.Buckets.Contains(bucket)) return S3Error(c, 404, "NoSuchBucket", $"/{bucket}/{key}");
+                    st.Objects[bucket + "/" + key] = (data, string.IsNullOrEmpty(c.Request.ContentType) ? "application/octet-stream" : c.Request.ContentType, DateTime.UtcNow);
+                }
+                c.Response.Headers.ETag = ETag(data);
+                return Results.Ok();
+            });
+            return app;
+        }
+
+        static string Base(HttpContext c) => $"{c.Request.Scheme}://{c.Request.Host}";
+        static IResult Env(Answer a) => Results.Json(new { a.code, a.message, a.data }, Json);
+
+        static async Task<JsonNode> Body(HttpRequest r)
+        {
+            var text = await new StreamReader(r.Body).ReadToEndAsync();
+            try { return string.IsNullOrWhiteSpace(text) ? null : JsonNode.Parse(text); } catch (JsonException) { return null; }
+        }
+
+        static IResult Xml(string body) => Results.Content("<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + body, "application/xml");
+        static string ETag(byte[] data) => "\"" + Convert.ToHexString(MD5.HashData(data)).ToLowerInvariant() + "\"";
+
+        static IResult S3Error(HttpContext c, int status, string code, string resource)
+        {
+            if (c.Request.Method == "HEAD") return Results.StatusCode(status);
+            return Results.Content($"<?xml version=\"1.0\" encoding=\"UTF-8\"?><Error><Code>{code}</Code><Message>{code}</Message><Resource>{WebUtility.HtmlEncode(resource)}</Resource><RequestId>stub</RequestId></Error>",
+                "application/xml", statusCode: status);
+        }
+
+        // The AWS SDK may send "aws-chunked" bodies (x-amz-content-sha256: STREAMING-..., x-amz-decoded-content-length):
+        // "<hex size>[;chunk-signature=..]\r\n<data>\r\n" ... "0[;..]\r\n[trailers]\r\n". Strip the framing.
+        static async Task<byte[]> ReadS3Body(HttpRequest r)
+        {
+            var ms = new MemoryStream();
+            await r.Body.CopyToAsync(ms);
+            var raw = ms.ToArray();
+            var chunked = r.Headers["x-amz-content-sha256"].ToString().StartsWith("STREAMING-", StringComparison.Ordinal)
+                || r.Headers.ContentEncoding.ToString().Contains("aws-chunked");
+            if (!chunked) return raw;
+            var outp = new MemoryStream();
+            var i = 0;
+            while (i < raw.Length)
+            {
+                var eol = i;
+                while (eol + 1 < raw.Length && !(raw[eol] == '\r' && raw[eol + 1] == '\n')) eol++;
+                var size = Convert.ToInt32(Encoding.ASCII.GetString(raw, i, eol - i).Split(';')[0].Trim(), 16);
+                i = eol + 2;
+                if (size == 0) break;
+                outp.Write(raw, i, size);
+                i += size + 2;
+            }
+            return outp.ToArray();
+        }
+    }
+}
