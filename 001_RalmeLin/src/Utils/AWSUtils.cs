@@ -31,7 +31,8 @@ namespace RalmeLin.Utils
 		public static IAmazonS3 S3Client{
 			get{
 				if (s3Client == null) {
-					s3Client = new AmazonS3Client(Credentials, RegionEndpoint.APSoutheast1);
+					s3Client = TTHttp.S3_URL == null ? new AmazonS3Client(Credentials, RegionEndpoint.APSoutheast1)
+						: new AmazonS3Client(Credentials, new AmazonS3Config { ServiceURL = TTHttp.S3_URL, ForcePathStyle = true });
 				}
 				return s3Client;
 			}

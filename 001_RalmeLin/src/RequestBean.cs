@@ -1,5 +1,5 @@
 using System;
-namespace RalmeLin.Droid
+namespace RalmeLin
 {
     /// <summary>
     /// Serialized by Json.NET, which uses the property names as written for the JSON keys. amount

@@ -1,0 +1,8 @@
+// Stands in for the missing CountryListObj: the type of CommonService.countryData (no member is read).
+
+namespace RalmeLin.Object
+{
+    public class CountryListObj
+    {
+    }
+}

@@ -1,0 +1,11 @@
+// Stands in for the missing HolidayListObj: a holiday list of ValetAPIObj (its name is not known).
+using System.Collections.Generic;
+
+namespace RalmeLin.Object
+{
+    public class HolidayListObj
+    {
+        public int holidayListId { get; set; }
+        public List<HolidayObj> holiday { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+// Stands in for the missing PaymentDataReturnObj: answer of the get-payment-data routes (valet and penalty).
+
+namespace RalmeLin.Object
+{
+    public class PaymentDataReturnObj
+    {
+        public string content { get; set; }
+    }
+}

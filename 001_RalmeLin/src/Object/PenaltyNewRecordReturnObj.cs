@@ -1,0 +1,9 @@
+// Stands in for the missing PenaltyNewRecordReturnObj: answer of POST urlCreatePenaltyEntry.
+
+namespace RalmeLin.Object
+{
+    public class PenaltyNewRecordReturnObj
+    {
+        public int penaltyId { get; set; }
+    }
+}

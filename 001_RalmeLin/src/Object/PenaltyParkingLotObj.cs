@@ -1,0 +1,10 @@
+// Stands in for the missing PenaltyParkingLotObj: an item of GET urlGetPenaltyParkingLot.
+
+namespace RalmeLin.Object
+{
+    public class PenaltyParkingLotObj
+    {
+        public int key { get; set; }
+        public string value { get; set; }
+    }
+}

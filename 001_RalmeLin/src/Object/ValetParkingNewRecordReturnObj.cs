@@ -1,0 +1,9 @@
+// Stands in for the missing ValetParkingNewRecordReturnObj: answer of POST urlCreateValetParkingEntry.
+
+namespace RalmeLin.Object
+{
+    public class ValetParkingNewRecordReturnObj
+    {
+        public int parkingEntriesId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+// Stands in for the missing CustomTabbedPage: the tabbed main page that CommonService tests for (RalmeLin.ViewModel, which CommonService imports).
+using Xamarin.Forms;
+
+namespace RalmeLin.ViewModel
+{
+    public class CustomTabbedPage : TabbedPage
+    {
+    }
+}
