@@ -19,7 +19,7 @@ namespace RalmeLin.General
         const string LIVE_URL = "https://api.officer-cloud.example";
         const string TEST_URL = "https://api-test.officer-cloud.example";
 
-        public static string SERVICE_URL;
+        static string SERVICE_URL;
         public static string PAYMENT_URL;
         public static string VERSION_CONTROL;
         public static readonly string S3_URL = Environment.GetEnvironmentVariable("RALMELIN_S3_URL");
