@@ -20,7 +20,8 @@ namespace RalmeLin
         Alert,
         Success,
         Question,
-        SuccessV2
+        SuccessV2,
+        Error
     }
 
     public enum TTAlertButtonType

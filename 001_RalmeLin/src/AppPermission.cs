@@ -20,5 +20,10 @@ public enum sPermissionStatus
     Restricted,
     NotDetermined,
     NeverAskAgain,
-    Requested
+    Requested,
+    Granted = Allowed,
+    Unknown_Permission = NotDetermined,
+    PermissionStatus_Allowed = Allowed,
+    PermissionStatus_NotAllowed = NeverAskAgain,
+    PermissionStatus_Unknown = NotDetermined
 }

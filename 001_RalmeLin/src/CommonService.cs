@@ -291,7 +291,7 @@ namespace RalmeLin
 
         private static void ShowForceUpdateAlert()
         {
-            var forceUpdateAlert = new TTAlertBox_Dialog(ResourceLoader.Instance.GetString("new_version_available"), ResourceLoader.Instance.GetString("new_officerversion_msg"), isShowDefaultIcon: true);
+            var forceUpdateAlert = new TTAlertBox_Dialog(ResourceLoader.Instance.GetString("new_version_available"), ResourceLoader.Instance.GetString("new_officerversion_msg"), isDisplayIcon: true);
             // The forced alert has no close icon and ignores back, and its button does not dismiss
             // it, so it stays until the app is updated.
             forceUpdateAlert.IsShowCloseIcon = false;
@@ -309,7 +309,7 @@ namespace RalmeLin
 
         private static void ShowOptionalUpdateAlert(AppVersionControl appVC)
         {
-            var optionalUpdateAlert = new TTAlertBox_Dialog(ResourceLoader.Instance.GetString("updates_available"), ResourceLoader.Instance.GetString("officer_update_available_msg"), isShowDefaultIcon: true, isShowCloseIcon: true);
+            var optionalUpdateAlert = new TTAlertBox_Dialog(ResourceLoader.Instance.GetString("updates_available"), ResourceLoader.Instance.GetString("officer_update_available_msg"), isDisplayIcon: true);
 
             optionalUpdateAlert.AddButton(new TTAlertButton(ResourceLoader.Instance.GetString("update_now"), TTAlertButtonType.Default, () =>
             {

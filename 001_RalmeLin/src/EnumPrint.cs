@@ -1,3 +1,5 @@
+namespace RalmeLin;
+
 /// <summary>
 /// None is 0, so an unset value means no header button.
 /// </summary>
@@ -23,7 +25,8 @@ public enum MediaTypeAction
     choosefile = 1,
     choosephoto = 2,
     takePhoto = 3,
-    removePhoto = 4
+    removePhoto = 4,
+    ImageLibrary = choosephoto
 }
 
 public enum EnumFileSelection

@@ -7,5 +7,11 @@ public enum PrintFormat
     ValetPayNow = 1,
     ValetComplete = 2,
     PenaltySummon = 3,
-    PenaltyComplete = 4
+    PenaltyComplete = 4,
+    DEFAULT = ValetPayLater,
+    DEFAULTA = ValetPayNow,
+    DEFAULT_USERNAME = PenaltySummon,
+    PrintFormat80mm = ValetPayLater,
+    PrintFormat58mm = ValetPayNow,
+    PrintFormat80mmCash = PenaltySummon
 }

@@ -375,7 +375,7 @@ namespace RalmeLin
 
 
         
-        public async void Show(bool isAnimate = true)
+        public async void Show(bool isAnimate = true, bool fromCompletelyDismiss = true)
         {
             // Button visibility is decided here, not in the constructor, so every AddButton call
             // made before Show is counted. If the dialog is shown and AddButton is called

@@ -8,9 +8,15 @@ using Xamarin.Forms.Xaml;
 
 namespace RalmeLin.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AddNewPenaltyPage : ContentPage
     {
+        CustomGridMain GridMain;
+        HeaderBarView HeaderBar;
+        CustomEntryView EntVehicleRegNo;
+        CustomPickerView PickerParkingLot, PickerFaultType;
+        Grid Pict1, Pict2, Pict3, Pict4, Pict5, Pict6;
+        ButtonBorder BtnSubmit;
+
         /// <summary>
         /// Builds the page in code rather than from XAML. The converters are added to Resources
         /// first because CreatePictureGrid looks them up by key, so reordering would throw a

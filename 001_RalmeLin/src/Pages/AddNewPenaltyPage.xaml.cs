@@ -517,7 +517,7 @@ namespace RalmeLin.Pages
 
             // The flag is reset before the permission prompt so a refused request does not lock
             // out later taps; when the user grants access, AddImage runs again on the main thread.
-            if (status != PermissionStatus.Granted)
+            if (status != sPermissionStatus.Allowed)
             {
                 addingInProgress = false;
                 CommonService.systemInfo.requestPermission(AppPermission.Storage, isAllowed =>

@@ -53,7 +53,7 @@ namespace RalmeLin.Pages
         void InitCamera()
         {
             var result = CommonService.GetAppPermission(AppPermission.Camera);
-            if (result == GetPermissionResult.PermissionGranted)
+            if (result == sPermissionStatus.Allowed)
             {
                 this.Navigation.PushAsync(new ScanValetQRPage());
 

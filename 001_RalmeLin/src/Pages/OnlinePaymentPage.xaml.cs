@@ -43,6 +43,15 @@ namespace RalmeLin.Pages
             }
         }
 
+        async void ShowPaymentPage()
+        {
+            if (Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count == 0)
+            {
+                string sendURL = "encryptedData=" + vlPaymentObj.content;
+                await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(new PaymentWebView(TTHttp.PAYMENT_URL, sendURL, isSuccess => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAsync(), null, false), false);
+            }
+        }
+
         async Task<bool> GetValetPaymentData()
         {
             GridMain.ShowLoading(true);

@@ -374,7 +374,7 @@ namespace RalmeLin.Pages
         /// </summary>
         void ShowErrorPopup()
         {
-            var tempAlert = new TTAlertBox_Dialog(ResourceLoader.Instance.GetString("alert"), ResourceLoader.Instance.GetString("msg_failed_obtaindata"), showAlert: true, true, alertType: TTAlertType.Alert);
+            var tempAlert = new TTAlertBox_Dialog(ResourceLoader.Instance.GetString("alert"), ResourceLoader.Instance.GetString("msg_failed_obtaindata"), isDisplayIcon: true, true, type: TTAlertType.Alert);
             tempAlert.CloseHandler = () =>
             {
                 Navigation.PopAsync(false);
@@ -553,7 +553,7 @@ namespace RalmeLin.Pages
 
             // Bluetooth printing is attempted only with location permission granted. Once granted,
             // the method calls itself again so the Bluetooth check runs next.
-            if (CommonService.systemInfo.permissionStatus(AppPermission.Location) != PermissionStatus.Allowed)
+            if (CommonService.systemInfo.permissionStatus(AppPermission.Location) != sPermissionStatus.Allowed)
             {
                 CommonService.systemInfo.requestPermission(AppPermission.Location, (isAllowed) =>
                 {
@@ -579,7 +579,7 @@ namespace RalmeLin.Pages
                 GridMain.ShowLoading(false);
 
                 var bluetoothAlert = new TTAlertBox_Dialog(ResourceLoader.Instance.GetString("alert"),
-                    ResourceLoader.Instance.GetString("msg_turnon_bluetooth_officer"), showAlert: true, dismissOnClickedOutside: true, TTAlertType.Alert);
+                    ResourceLoader.Instance.GetString("msg_turnon_bluetooth_officer"), isDisplayIcon: true, closeOnOutsideClick: true, TTAlertType.Alert);
                 bluetoothAlert.AddButton(new TTAlertButton(ResourceLoader.Instance.GetString("turnon"), TTAlertButtonType.Default, () =>
                 {
                     CommonService.systemInfo.EnableBluetooth();
