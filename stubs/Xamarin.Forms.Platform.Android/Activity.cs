@@ -1,0 +1,90 @@
+// Stands in for Xamarin.Forms.Platform.Android's FormsAppCompatActivity, ButtonRenderer and
+// ExportRendererAttribute: the activity hosts the Forms Application and forwards its lifecycle.
+using System;
+using Xamarin.Forms.Internals;
+
+namespace Xamarin.Forms
+{
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    public sealed class ExportRendererAttribute : HandlerAttribute
+    {
+        public ExportRendererAttribute(Type handler, Type target) : base(handler, target) { }
+    }
+}
+
+namespace Xamarin.Forms.Platform.Android
+{
+    public class FormsAppCompatActivity : global::Android.App.Activity
+    {
+        Application application;
+        bool started;
+
+        public static int TabLayoutResource { get; set; }
+        public static int ToolbarResource { get; set; }
+
+        // Makes the app the current one; its MainPage is what the host shows.
+        protected void LoadApplication(Application application)
+        {
+            this.application = application ?? throw new ArgumentNullException(nameof(application));
+            Xamarin.Forms.Application.SetCurrentApplication(application);
+        }
+
+        protected override void OnStart()
+        {
+            base.OnStart();
+            if (started) application?.SendResume();
+            else application?.SendStart();
+            started = true;
+        }
+
+        protected override void OnStop()
+        {
+            base.OnStop();
+            application?.SendSleep();
+        }
+
+        public override void OnBackPressed()
+        {
+            if (application?.MainPage?.SendBackButtonPressed() == true) return;
+            base.OnBackPressed();
+        }
+    }
+
+    public class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element
+    {
+        public ElementChangedEventArgs(TElement oldElement, TElement newElement) { OldElement = oldElement; NewElement = newElement; }
+        public TElement OldElement { get; }
+        public TElement NewElement { get; }
+    }
+
+    public abstract class ViewRenderer<TView, TNativeView> : global::Android.Views.ViewGroup
+        where TView : View where TNativeView : global::Android.Views.View
+    {
+        protected ViewRenderer(global::Android.Content.Context context) : base(context) { Context = context; }
+        protected global::Android.Content.Context Context { get; }
+        public TView Element { get; private set; }
+        public TNativeView Control { get; private set; }
+
+        protected void SetNativeControl(TNativeView control) => Control = control;
+
+        public void SetElement(TView element)
+        {
+            var old = Element;
+            Element = element;
+            OnElementChanged(new ElementChangedEventArgs<TView>(old, element));
+        }
+
+        protected virtual void OnElementChanged(ElementChangedEventArgs<TView> e) { }
+    }
+
+    public class ButtonRenderer : ViewRenderer<Button, global::Android.Widget.Button>
+    {
+        public ButtonRenderer(global::Android.Content.Context context) : base(context) { }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<Button> e)
+        {
+            if (e.NewElement != null && Control == null) SetNativeControl(new global::Android.Widget.Button(Context));
+            base.OnElementChanged(e);
+        }
+    }
+}
