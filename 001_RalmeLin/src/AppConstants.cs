@@ -1,5 +1,4 @@
 using System;
-using FFImageLoading.Transformations;
 using Xamarin.Forms;
 using rs = RalmeLin.Resx;
 

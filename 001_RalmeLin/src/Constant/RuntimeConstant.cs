@@ -1,4 +1,3 @@
-using Xamarin.CommunityToolkit.Helpers;
 using Xamarin.Forms;
 
 namespace RalmeLin.Constant

@@ -1,9 +1,5 @@
 using RalmeLin.General;
-using RalmeLin.View;
-using Prism.Navigation;
-using Rg.Plugins.Popup.Extensions;
 using Xamarin.Essentials;
-using Xamarin.CommunityToolkit.ObjectModel;
 
 namespace RalmeLin.Model
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Xamarin.Forms;
-using SkiaSharp;
-using Microsoft.Extensions.DependencyInjection;
 
 using RalmeLin.Constant;
 using RalmeLin.General;

@@ -11,7 +11,6 @@ using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
 
 using RalmeLin.SystemService;
-using RalmeLin.Service;
 using RalmeLin.General;
 using RalmeLin.Constant;
 
@@ -22,7 +21,6 @@ using FFImageLoading.Forms;
 using static RalmeLin.Constant.ImageExt;
 using static RalmeLin.Constant.RuntimeConstant;
 using static RalmeLin.General.BluetoothPrinter;
-using RalmeLin.APIs.Visitor;
 using System.Threading.Tasks;
 
 

@@ -11,7 +11,6 @@ using Newtonsoft.Json;
 using RalmeLin.Object;
 using RalmeLin.General;
 using Newtonsoft.Json.Linq;
-using Rg.Plugins.Popup.Extensions;
 
 namespace RalmeLin.Pages
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RalmeLin.Constant;
-using RalmeLin.Notification;
 using RalmeLin.Object;
 using RalmeLin.SystemService;
 using Xamarin.Forms;

@@ -2,18 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using RalmeLin.Constant;
-using RalmeLin.Helpers;
-using RalmeLin.JSONModel.Valet;
 using RalmeLin.Object;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using RalmeLin.SystemService;
 using System.Globalization;
-using RalmeLin.Constant.JSONModel;
 using RalmeLin.General;
-using RalmeLin.JSONModel;
-using RalmeLin.Controls;
 using FFImageLoading.Forms;
 
 namespace RalmeLin.Pages {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Services;
 using RalmeLin.Constant;
 using RalmeLin.General;
