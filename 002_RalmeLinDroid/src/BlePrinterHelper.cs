@@ -9,7 +9,8 @@ using Android.Content;
 using Android.Graphics;
 using Android.OS;
 using Android.Widget;
-using CommonService;
+using static RalmeLin.CommonService;
+using RalmeLin.General;
 
 namespace RalmeLin.Droid
 {

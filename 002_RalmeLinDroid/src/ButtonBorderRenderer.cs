@@ -6,6 +6,7 @@ using Xamarin.Forms.Platform.Android;
 
 using TextAlignment = Android.Views.TextAlignment;
 
+[assembly: ExportRenderer(typeof(RalmeLin.ButtonBorder), typeof(RalmeLin.Droid.ButtonBorderRenderer))]
 namespace RalmeLin.Droid
 {
     internal class ButtonBorderRenderer : ButtonRenderer

@@ -3,10 +3,9 @@ using Android.Content;
 using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
-using CommonService;
 using Java.IO;
 using Xamarin.Forms;
-using static CommonService.CommonService;
+using static RalmeLin.CommonService;
 
 namespace RalmeLin.Droid
 {

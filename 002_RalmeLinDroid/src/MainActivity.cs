@@ -15,7 +15,6 @@ using Android.Content;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Rg.Plugins.Popup;
-using SkiaSharp.Views.Forms;
 using FFImageLoading.Forms.Platform;
 using AndroidX.Core.Content;
 using Android.Views;
@@ -776,7 +775,7 @@ namespace RalmeLin.Droid
         public void OnGlobalLayout()
         {
             Android.Views.SystemUiFlags uiOptions = Android.Views.SystemUiFlags.LayoutHideNavigation | Android.Views.SystemUiFlags.LayoutFullscreen | Android.Views.SystemUiFlags.Fullscreen | Android.Views.SystemUiFlags.ImmersiveSticky;
-            MainActivity.decorview.SystemUiVisibility = uiOptions;
+            MainActivity.decorview.SystemUiVisibility = (Android.Views.StatusBarVisibility)uiOptions;
         }
     }
 

@@ -12,9 +12,7 @@ using Android.OS;
 using Android.Runtime;
 using Android.Text;
 using Android.Util;
-using Com.Wangpos.Sdk4.Libbasebinder;
 using Java.Util;
-using Sunmi.DeviceApi.Aidl;
 using Websocket.Client;
 
 using Xamarin.Forms;

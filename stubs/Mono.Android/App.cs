@@ -238,10 +238,10 @@ namespace Android.Content
 
     public sealed class ComponentName : Java.Lang.Object { }
 
-    public class Intent : Java.Lang.Object
+    public class Intent : Java.Lang.Object, Android.OS.IParcelable
     {
         public const string ActionSend = "android.intent.action.SEND", ActionView = "android.intent.action.VIEW",
-            ExtraText = "android.intent.extra.TEXT";
+            ActionGetContent = "android.intent.action.GET_CONTENT", ExtraText = "android.intent.extra.TEXT", ExtraInitialIntents = "android.intent.extra.INITIAL_INTENTS";
 
         readonly Dictionary<string, object> extras = new Dictionary<string, object>();
         ActivityFlags flags;
@@ -261,6 +261,8 @@ namespace Android.Content
         public Intent PutExtra(string name, int value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, long value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, string value) { extras[name] = value; return this; }
+        public Intent PutExtra(string name, Android.OS.IParcelable value) { extras[name] = value; return this; }
+        public Intent PutExtra(string name, Android.OS.IParcelable[] value) { extras[name] = "[" + string.Join(", ", value.Select(v => v.ToString())) + "]"; return this; }
         public int GetIntExtra(string name, int defaultValue) => extras.TryGetValue(name, out var v) && v is int i ? i : defaultValue;
         public long GetLongExtra(string name, long defaultValue) => extras.TryGetValue(name, out var v) && (v is long || v is int) ? Convert.ToInt64(v) : defaultValue;
         public string GetStringExtra(string name) => extras.TryGetValue(name, out var v) ? v as string : null;

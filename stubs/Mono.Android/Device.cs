@@ -48,6 +48,7 @@ namespace Android.OS
 
     public interface IBinder : IJavaObject { }
     public interface IInterface : IJavaObject { }
+    public interface IParcelable : IJavaObject { }
     // A hidden interface of the terminal's OS that the SDK binding (003) refers to.
     public interface IInputActionListener : IInterface { }
 
@@ -60,6 +61,7 @@ namespace Android.OS
     public static class Environment
     {
         public static string DirectoryDownloads => "Download";
+        public static string DirectoryPictures => "Pictures";
 
         public static Java.IO.File ExternalStorageDirectory
         {
@@ -86,7 +88,7 @@ namespace Android.Provider
     {
         public const string ActionApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS",
             ActionBluetoothSettings = "android.settings.BLUETOOTH_SETTINGS", ActionManageUnknownAppSources = "android.settings.MANAGE_UNKNOWN_APP_SOURCES",
-            ActionSecuritySettings = "android.settings.SECURITY_SETTINGS";
+            ActionSecuritySettings = "android.settings.SECURITY_SETTINGS", ActionLocationSourceSettings = "android.settings.LOCATION_SOURCE_SETTINGS";
 
         public static class Secure
         {
@@ -101,6 +103,11 @@ namespace Android.Provider
         }
     }
 
+    public static class MediaStore
+    {
+        public const string ActionImageCapture = "android.media.action.IMAGE_CAPTURE", ExtraOutput = "output";
+    }
+
     public interface IOpenableColumns : IJavaObject
     {
         public const string DisplayName = "_display_name";
@@ -109,7 +116,7 @@ namespace Android.Provider
 
 namespace Android.Net
 {
-    public sealed class Uri : Java.Lang.Object
+    public sealed class Uri : Java.Lang.Object, Android.OS.IParcelable
     {
         readonly string text;
         Uri(string s) { text = s; }
@@ -167,7 +174,21 @@ namespace Android.Text
 
 namespace Android.Locations
 {
-    public class LocationManager : Java.Lang.Object { }
+    public class Location : Java.Lang.Object { }
+
+    public interface ILocationListener : IJavaObject
+    {
+        void OnLocationChanged(Location location);
+    }
+
+    // GPS is on unless device.properties says gps_enabled=false; updates are logged, no fix ever comes.
+    public class LocationManager : Java.Lang.Object
+    {
+        public const string GpsProvider = "gps";
+        public bool IsProviderEnabled(string provider) => DeviceHost.Prop(provider + "_enabled", "true") == "true";
+        public void RequestLocationUpdates(string provider, long minTimeMs, float minDistanceM, ILocationListener listener) => DeviceHost.Log("LOCATION updates on " + provider);
+        public void RemoveUpdates(ILocationListener listener) => DeviceHost.Log("LOCATION updates off");
+    }
 }
 
 namespace Android.InputMethodServices

@@ -1,5 +1,6 @@
 // Stands in for Mono.Android's Android.Graphics: bitmaps, canvas and paint drawn with SkiaSharp.
 using System;
+using System.Linq;
 using SkiaSharp;
 
 namespace Android.Graphics
@@ -21,6 +22,15 @@ namespace Android.Graphics
         {
             public static Config Argb8888 { get; } = new Config();
         }
+
+        public sealed class CompressFormat : Java.Lang.Object
+        {
+            internal readonly SKEncodedImageFormat Sk;
+            CompressFormat(SKEncodedImageFormat format) { Sk = format; }
+            public static CompressFormat Jpeg { get; } = new CompressFormat(SKEncodedImageFormat.Jpeg);
+        }
+
+        public bool Compress(CompressFormat format, int quality, System.IO.Stream stream) => Sk.Encode(stream, format.Sk, quality);
 
         public static Bitmap CreateBitmap(int width, int height, Config config) => new Bitmap(new SKBitmap(width, height));
         public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter) =>
@@ -51,9 +61,16 @@ namespace Android.Graphics
             return sk == null ? null : new Bitmap(sk);
         }
 
-        // The app's drawables are not packaged here: a resource decodes as a blank white page.
+        // The app's Resource.Drawable id names Resources/drawable/<name>.png beside the app's assembly;
+        // without that file the resource decodes as a blank white page.
         public static Bitmap DecodeResource(Android.Content.Res.Resources res, int id)
         {
+            foreach (var t in AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(a.GetName().Name + ".Resource+Drawable")).Where(t => t != null))
+                foreach (var f in t.GetFields().Where(f => f.IsLiteral && Equals(f.GetRawConstantValue(), id)))
+                {
+                    var file = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(t.Assembly.Location), "Resources", "drawable", f.Name + ".png");
+                    if (System.IO.File.Exists(file)) return new Bitmap(SKBitmap.Decode(file));
+                }
             var b = Bitmap.CreateBitmap(384, 96, Bitmap.Config.Argb8888);
             b.EraseColor(Color.White);
             return b;

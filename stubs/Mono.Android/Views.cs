@@ -12,16 +12,7 @@ namespace Android.Views
     public enum TextAlignment { Inherit = 0, Gravity = 1, TextStart = 2, TextEnd = 3, Center = 4, ViewStart = 5, ViewEnd = 6 }
     public enum LayoutInDisplayCutoutMode { Default = 0, ShortEdges = 1, Never = 2 }
 
-    // An enum on a device; a struct here so that SystemUiFlags (as MainActivity assigns them) convert.
-    public struct StatusBarVisibility
-    {
-        readonly int value;
-        StatusBarVisibility(int v) { value = v; }
-        public static readonly StatusBarVisibility Visible = new StatusBarVisibility(0), LightStatusBar = new StatusBarVisibility(8192);
-        public static explicit operator int(StatusBarVisibility s) => s.value;
-        public static explicit operator StatusBarVisibility(int v) => new StatusBarVisibility(v);
-        public static implicit operator StatusBarVisibility(SystemUiFlags f) => new StatusBarVisibility((int)f);
-    }
+    [Flags] public enum StatusBarVisibility { Visible = 0, LightStatusBar = 8192 }
 
     public class KeyEvent : Java.Lang.Object { }
 

@@ -17,7 +17,8 @@ namespace Xamarin.Forms.Platform.Android
     public class FormsAppCompatActivity : global::Android.App.Activity
     {
         Application application;
-        bool started;
+        bool started, resumed;
+        Page shown;
 
         public static int TabLayoutResource { get; set; }
         public static int ToolbarResource { get; set; }
@@ -27,6 +28,35 @@ namespace Xamarin.Forms.Platform.Android
         {
             this.application = application ?? throw new ArgumentNullException(nameof(application));
             Xamarin.Forms.Application.SetCurrentApplication(application);
+            application.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(Xamarin.Forms.Application.MainPage)) ShowPage(); };
+            application.DescendantAdded += (s, e) => UiThread.Post(ShowPage);
+            application.DescendantRemoved += (s, e) => UiThread.Post(ShowPage);
+        }
+
+        // As the page renderers do when a page is attached to or leaves the screen: the page on top
+        // (main page, then the navigation stack's current page) gets Appearing, the one it replaces Disappearing.
+        void ShowPage()
+        {
+            var page = resumed ? application?.MainPage : null;
+            while (page is IPageContainer<Page> container && container.CurrentPage != null) page = container.CurrentPage;
+            if (page == shown) return;
+            shown?.SendDisappearing();
+            shown = page;
+            shown?.SendAppearing();
+        }
+
+        protected override void OnResume()
+        {
+            base.OnResume();
+            resumed = true;
+            ShowPage();
+        }
+
+        protected override void OnPause()
+        {
+            base.OnPause();
+            resumed = false;
+            ShowPage();
         }
 
         protected override void OnStart()
