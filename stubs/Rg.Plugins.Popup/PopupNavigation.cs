@@ -18,12 +18,13 @@ namespace Rg.Plugins.Popup.Services
             return Task.CompletedTask;
         }
 
-        public Task PopAsync(bool animate = true)
+        // Like the plugin, the page leaves after the caller's current work (the plugin animates first).
+        public async Task PopAsync(bool animate = true)
         {
             var page = stack[stack.Count - 1];
-            stack.RemoveAt(stack.Count - 1);
+            await Task.Yield();
+            stack.Remove(page);
             page.SendDisappearing();
-            return Task.CompletedTask;
         }
 
         public async Task PopAllAsync(bool animate = true)
