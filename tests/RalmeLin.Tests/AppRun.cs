@@ -1,0 +1,50 @@
+using System;
+using System.IO;
+using RalmeLin.Host;
+using RalmeLin.Stubs.Server;
+using Xunit;
+
+// The program, its UI thread and Application.Current are one per process: tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RalmeLin.Tests
+{
+    // One run of the program as the host starts it: stubs/Server on a free loopback port, a fresh device
+    // data folder, the settings pointed at the server, then MainActivity started and shown by the host's Screen.
+    public sealed class AppRun : IDisposable
+    {
+        public RunningServer Server { get; }
+        public Screen Screen { get; }
+        public string DataDir { get; } = Path.Combine(Path.GetTempPath(), "ralmelin-test-" + Guid.NewGuid().ToString("N"));
+        public string Shown { get; private set; }
+
+        public AppRun(bool logIn = false)
+        {
+            Server = BackendServer.Start();
+            Environment.SetEnvironmentVariable("RALMELIN_SERVICE_URL", Server.BaseUrl);
+            Environment.SetEnvironmentVariable("RALMELIN_S3_URL", Server.BaseUrl);
+            Environment.SetEnvironmentVariable("RALMELIN_DATA_DIR", DataDir);
+            Screen = Screen.Start();
+            Shown = Screen.Passed + Screen.Render();
+            if (logIn)
+                Do("tap BtnLogin", "type EntryUsernameStack officer1", "type EntryPasswordStack Pass@123", "tap BtnLogin");
+        }
+
+        // Runs the commands in turn; returns (and keeps in Shown) what the screen showed after the last one.
+        public string Do(params string[] commands)
+        {
+            foreach (var command in commands)
+            {
+                Shown = Screen.Do(command);
+                Assert.DoesNotContain("error:", Shown);
+            }
+            return Shown;
+        }
+
+        public void Dispose()
+        {
+            Server.Dispose();
+            try { Directory.Delete(DataDir, true); } catch (IOException) { }
+        }
+    }
+}
