@@ -24,6 +24,7 @@ namespace RalmeLin.Host
 
         readonly Dictionary<Element, string> names = new Dictionary<Element, string>();
         readonly List<(Page page, string text)> trail = new List<(Page, string)>();
+        readonly HashSet<object> appeared = new HashSet<object>(ReferenceEqualityComparer.Instance);
         long logMark;
 
         public Activity Activity { get; private set; }
@@ -53,6 +54,7 @@ namespace RalmeLin.Host
         bool Settle()
         {
             bool idle = UiThread.WaitIdle(IdleTimeout);
+            if (idle && UiThread.Run(RowsAppear)) idle = UiThread.WaitIdle(IdleTimeout);
             UiThread.Run(() =>
             {
                 Passed = string.Concat(trail.Where(t => t.page != Page).Select(t => t.text));
@@ -60,6 +62,19 @@ namespace RalmeLin.Host
                 names.Clear();
             });
             return idle;
+        }
+
+        // The rows now on screen that were not shown before come into view: their list raises ItemAppearing, as a renderer does.
+        bool RowsAppear()
+        {
+            bool any = false;
+            foreach (var lv in Roots().SelectMany(r => Views(r.page)).Select(v => v.view).OfType<ListView>().ToList())
+            {
+                var cells = ((ITemplatedItemsView<Cell>)lv).TemplatedItems;
+                for (int i = 0; i < cells.Count; i++)
+                    if (cells[i].BindingContext != null && appeared.Add(cells[i].BindingContext)) { lv.SendCellAppearing(cells[i]); any = true; }
+            }
+            return any;
         }
 
         // The top page: the last modal page, else the main page (a NavigationPage's current page).
