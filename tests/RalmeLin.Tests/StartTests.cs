@@ -1,4 +1,17 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using RalmeLin.General;
+using RalmeLin.Host;
+using RalmeLin.Stubs.Server;
+using Rg.Plugins.Popup.Services;
+using SkiaSharp;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
+using ZXing;
+using ZXing.QrCode;
 
 namespace RalmeLin.Tests
 {
@@ -13,6 +26,189 @@ namespace RalmeLin.Tests
             Assert.Contains("== WelcomePage", run.Shown);
             run.Do("tap BtnLogin", "type EntryUsernameStack officer1", "type EntryPasswordStack Pass@123", "tap BtnLogin");
             Assert.Contains("== HomePage", run.Shown);
+        }
+
+        // The program started again on the same device (data folder), as a new process: the app's per-process flags reset.
+        static string Restart()
+        {
+            RalmeLin.App.IsFirstLaunch = true;
+            CommonService.appVC = null;
+            var screen = Screen.Start();
+            return screen.Passed + screen.Render();
+        }
+
+        // A QR image of the text, as printed on a ticket or summons.
+        static string QrFile(AppRun run, string text)
+        {
+            var m = new QRCodeWriter().encode(text, BarcodeFormat.QR_CODE, 300, 300);
+            using var bmp = new SKBitmap(m.Width, m.Height);
+            for (int x = 0; x < m.Width; x++)
+                for (int y = 0; y < m.Height; y++)
+                    bmp.SetPixel(x, y, m[x, y] ? SKColors.Black : SKColors.White);
+            var file = Path.Combine(run.DataDir, "qr-" + Guid.NewGuid().ToString("N") + ".png");
+            using (var s = File.Create(file)) bmp.Encode(s, SKEncodedImageFormat.Png, 100);
+            return file;
+        }
+
+        // The saved settings in the device's data folder.
+        static JsonNode Saved(AppRun run) => JsonNode.Parse(File.ReadAllText(Path.Combine(run.DataDir, "properties.json")));
+
+        static string Qr(object view) => JsonSerializer.SerializeToNode(view)["qrCodeEncryptedData"].GetValue<string>();
+
+        // J1: a saved login logs in again by itself at the next start.
+        [Fact]
+        public void SavedLoginLogsInAtNextStart()
+        {
+            using var run = new AppRun(logIn: true);
+            var shown = Restart();
+            Assert.Contains("== HomePage", shown);
+            Assert.DoesNotContain("== WelcomePage", shown);
+            Assert.Equal(2, run.Server.Store.Tokens.Values.Count(id => id == 1));
+        }
+
+        // J1: a saved login the server now refuses ends on the welcome page with the reason.
+        [Fact]
+        public void SavedLoginRefusedAtNextStartShowsWelcomeAndReason()
+        {
+            using var run = new AppRun(logIn: true);
+            var officer = run.Server.Store.D.officers.First(o => o.username == "officer1");
+            officer.userStatus = 0;
+            var shown = Restart();
+            Assert.Contains("== WelcomePage", shown);
+            Assert.Contains("This account has been deactivated.", shown);
+            run.Do("tap CloseButton");
+            officer.userStatus = 1;
+            officer.password = "Changed@1";
+            shown = Restart();
+            Assert.Contains("== WelcomePage", shown);
+            Assert.Contains("Invalid username or password.", shown);
+            run.Do("tap CloseButton");
+        }
+
+        // J2: the login button stays disabled (a tap does nothing) until both username and password are filled.
+        [Fact]
+        public void LoginButtonDisabledUntilUsernameAndPasswordFilled()
+        {
+            using var run = new AppRun();
+            Assert.Contains("button BtnLogin \"Login\" (disabled)", run.Do("tap BtnLogin"));
+            Assert.Contains("(disabled)", run.Do("type EntryUsernameStack officer1"));
+            Assert.Contains("(disabled)", run.Do("type EntryUsernameStack", "type EntryPasswordStack Pass@123"));
+            Assert.DoesNotContain("(disabled)", run.Do("type EntryUsernameStack officer1"));
+        }
+
+        // J2: a refused login stays on the login page and says why; nothing is saved.
+        [Fact]
+        public void RefusedLoginShowsReason()
+        {
+            using var run = new AppRun();
+            run.Do("tap BtnLogin", "type EntryUsernameStack officer1", "type EntryPasswordStack wrong", "tap BtnLogin");
+            Assert.Contains("== LoginPage", run.Shown);
+            Assert.Contains("lblAlertContent: Invalid username or password.", run.Shown);
+            run.Do("tap CloseButton", "type EntryUsernameStack retired1", "type EntryPasswordStack Pass@789", "tap BtnLogin");
+            Assert.Contains("lblAlertContent: This account has been deactivated.", run.Shown);
+            run.Do("tap CloseButton");
+            Assert.Contains("== LoginPage", run.Shown);
+            Assert.Empty(run.Server.Store.Tokens);
+        }
+
+        // J3: on the saved account's login page, "remove password" asks for the password only (login enabled once it is typed); "remove account" forgets the user.
+        [Fact]
+        public void RemovePasswordThenAccountFromDevice()
+        {
+            using var run = new AppRun(logIn: true);
+            run.Do("tap BtnLogout", "tap Yes", "tap BtnLogin");
+            Assert.Contains("lblUserPhoneNum: officer1", run.Shown);
+            run.Do("tap BtnOption", "row 0");
+            Assert.Contains("entry EntryPasswordStack", run.Shown);
+            Assert.DoesNotContain("entry EntryUsernameStack", run.Shown);
+            Assert.Contains("(disabled)", run.Shown);
+            Assert.DoesNotContain("(disabled)", run.Do("type EntryPasswordStack Pass@123"));
+            Assert.Null(Saved(run)["SettingInfo.Password"]);
+            Assert.Equal("officer1", (string)Saved(run)["SettingInfo.UserName"]);
+            run.Do("tap BtnOption");
+            Assert.Contains("list PopupListView: 1 rows", run.Shown);
+            run.Do("row 0");
+            Assert.Contains("entry EntryUsernameStack", run.Shown);
+            Assert.Null(Saved(run)["SettingInfo.UserName"]);
+        }
+
+        // J4: log out ends on the welcome page and drops the server's token; the saved credentials stay unless the box is ticked.
+        [Fact]
+        public void LogOutWithAndWithoutRemovingSavedCredentials()
+        {
+            using var run = new AppRun(logIn: true);
+            run.Do("tap BtnLogout", "tap Yes");
+            Assert.Contains("== WelcomePage", run.Shown);
+            Assert.Empty(run.Server.Store.Tokens);
+            Assert.Equal("officer1", (string)Saved(run)["SettingInfo.UserName"]);
+            Assert.Equal("False", (string)Saved(run)["SettingInfo.IsLoggedIn"]);
+            run.Do("tap BtnLogin", "tap BtnLogin", "tap BtnLogout", "tap StackAlertCheckBox", "tap Yes");
+            Assert.Contains("== WelcomePage", run.Shown);
+            Assert.Empty(run.Server.Store.Tokens);
+            Assert.Null(Saved(run)["SettingInfo.UserName"]);
+        }
+
+        // J5: the app's own version shows nothing; a version file that puts the app's code below the minimum or in the
+        // obsolete list forces the update dialog (no close, back ignored), whose button downloads the new APK.
+        [Fact]
+        public void ObsoleteVersionForcesUpdate()
+        {
+            using var run = new AppRun();
+            var vc = run.Server.Store.D.versionControl;
+            Assert.DoesNotContain("== popup", Restart());
+            try
+            {
+                vc["android_min_code"] = "2";
+                var shown = Restart();
+                Assert.Contains("lblAlertHeader: New Version Available", shown);
+                Assert.DoesNotContain("CloseButton", shown);
+                run.Do("tap Update Now");
+                Assert.Contains("DOWNLOAD " + run.Server.BaseUrl + "/apk/officer.apk", run.Screen.Log());
+                Assert.Contains("New Version Available", run.Do("back"));
+                UiThread.Invoke(() => PopupNavigation.Instance.PopAllAsync());
+                vc["android_min_code"] = "1";
+                vc["android_obsolete_code"] = new JsonArray("1");
+                Assert.Contains("lblAlertHeader: New Version Available", Restart());
+            }
+            finally
+            {
+                UiThread.Invoke(() => PopupNavigation.Instance.PopAllAsync());
+            }
+        }
+
+        // J6: scanning a ticket or summons QR opens its record: parked car, checked-out car, active and settled penalty.
+        [Fact]
+        public void ScanQrOpensRecord()
+        {
+            using var run = new AppRun(logIn: true);
+            var st = run.Server.Store;
+            void Open(object record, string page, string vehicleNo)
+            {
+                run.Do("tap RightHeaderIconGrid");
+                Assert.Contains("== ScanValetQRPage", run.Shown);
+                var shown = run.Do("scan " + QrFile(run, Qr(record)));
+                Assert.Contains("== " + page + "\n", shown);
+                Assert.Contains(": " + vehicleNo + "\n", shown);
+                run.Do("back");
+            }
+            Open(st.ValetView(st.D.valetEntries.First(e => e.parkingEntriesId == 101), run.Server.BaseUrl), "ParkingDetailPage", "WXY1234");
+            Open(st.ValetView(st.D.valetEntries.First(e => e.parkingEntriesId == 90), run.Server.BaseUrl), "ValetParkingHistoryDetailPage", "PJK9988");
+            Open(st.PenaltyView(st.D.penalties.First(p => p.id == 201), run.Server.BaseUrl), "PenaltyDetailPage", "WQE1122");
+            Open(st.PenaltyView(st.D.penalties.First(p => p.id == 204), run.Server.BaseUrl), "PenaltyHistoryDetailPage", "NGS7788");
+        }
+
+        // J6: a QR that is not one of the app's codes (not decryptable, or an unknown kind) shows the invalid-QR dialog on the home page.
+        [Fact]
+        public void ScanInvalidQrShowsDialog()
+        {
+            using var run = new AppRun(logIn: true);
+            foreach (var text in new[] { "hello", QrCrypto.Encrypt("X_101_1") })
+            {
+                run.Do("tap RightHeaderIconGrid", "scan " + QrFile(run, text));
+                Assert.Contains("== HomePage", run.Shown);
+                Assert.Contains("lblAlertHeader: Invalid QR Code", run.Shown);
+                run.Do("tap CloseButton");
+            }
         }
     }
 }
