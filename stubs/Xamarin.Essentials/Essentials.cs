@@ -25,7 +25,8 @@ namespace Xamarin.Essentials
 
     public static class DeviceInfo
     {
-        public static string Manufacturer => "unknown";
+        // As on Android: Build.MANUFACTURER, here the Android stand-in's device facts.
+        public static string Manufacturer => Type.GetType("Android.OS.Build, Mono.Android")?.GetProperty("Manufacturer")?.GetValue(null) as string ?? "unknown";
     }
 
     public static class AppInfo
