@@ -38,7 +38,8 @@ namespace Android.Runtime
         }
 
         // device.properties: "key=value" lines (android_id, model, manufacturer, serial, sdk, release,
-        // package, version_name, version_code, bluetooth = "Name|Address;Name|Address").
+        // package, version_name, version_code, bluetooth = "Name|Address;Name|Address", device_sdk = false
+        // when the terminal has no android.device.* classes, ble = "Name;Name" BLE printers in range).
         public static string Prop(string key, string def)
         {
             var file = DataFile("device.properties");
@@ -305,6 +306,8 @@ namespace Java.Interop
 
             public unsafe JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* parameters)
             {
+                if (m.JniPeerTypeName.StartsWith("android/device/") && DeviceHost.Prop("device_sdk", "true") != "true")
+                    throw new Java.Lang.Exception("java.lang.ClassNotFoundException: " + m.JniPeerTypeName.Replace('/', '.'));
                 m.Log("<init>", constructorSignature, parameters);
                 return new JniObjectReference(Handles.Add(new object()));
             }
