@@ -1,6 +1,8 @@
-// Stands in for Shiny / Shiny.BluetoothLE (packages not served here): no adapter and no peripherals unless one is registered.
+// Stands in for Shiny / Shiny.BluetoothLE (packages not served here): the BLE adapter and peripherals of the device.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using Shiny.BluetoothLE;
 
@@ -10,7 +12,7 @@ namespace Shiny
 
     public static class ShinyHost
     {
-        static readonly Dictionary<Type, object> services = new Dictionary<Type, object> { [typeof(IBleManager)] = new NoAdapterBleManager() };
+        static readonly Dictionary<Type, object> services = new Dictionary<Type, object> { [typeof(IBleManager)] = new DeviceBleManager() };
         public static void Register<T>(T service) => services[typeof(T)] = service;
         public static T Resolve<T>() => services.TryGetValue(typeof(T), out var service) ? (T)service : default;
     }
@@ -49,13 +51,32 @@ namespace Shiny.BluetoothLE
         bool TrySetAdapterState(bool enable);
     }
 
-    class NoAdapterBleManager : IBleManager
+    // The device's BLE side from the Android stand-in's device facts: on unless bluetooth_enabled=false; a scan finds
+    // the peripherals named in ble ("Name;Name") and runs until stopped.
+    class DeviceBleManager : IBleManager
     {
-        public AccessState Status => AccessState.NotSupported;
-        public bool IsScanning => false;
+        static string Prop(string key, string def) => Type.GetType("Android.Runtime.DeviceHost, Mono.Android")?.GetMethod("Prop")?.Invoke(null, new object[] { key, def }) as string ?? def;
+        public AccessState Status => Prop("bluetooth_enabled", "true") == "true" ? AccessState.Available : AccessState.Disabled;
+        public bool IsScanning { get; private set; }
         public IObservable<IPeripheral> ScanInterval(TimeSpan scanTime, TimeSpan pauseTime) => Observable.Empty<IPeripheral>();
-        public IObservable<IPeripheral> ScanForUniquePeripherals() => Observable.Empty<IPeripheral>();
-        public void StopScan() { }
-        public bool TrySetAdapterState(bool enable) => false;
+        public void StopScan() => IsScanning = false;
+        public bool TrySetAdapterState(bool enable) => true;
+
+        public IObservable<IPeripheral> ScanForUniquePeripherals() => Observable.Defer(() =>
+        {
+            IsScanning = true;
+            return Prop("ble", "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)
+                .Select(name => (IPeripheral)new Peripheral(name)).ToObservable(TaskPoolScheduler.Default);
+        });
+    }
+
+    class Peripheral : IPeripheral
+    {
+        public Peripheral(string name) { Name = name; }
+        public string Name { get; }
+        public bool IsConnected() => false;
+        public void Connect() { }
+        public void CancelConnection() { }
+        public IObservable<IGattCharacteristic> WhenAnyCharacteristicDiscovered() => Observable.Empty<IGattCharacteristic>();
     }
 }
