@@ -1,7 +1,10 @@
 using System;
 using System.IO;
+using System.Reflection;
 using RalmeLin.Host;
 using RalmeLin.Stubs.Server;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 // The program, its UI thread and Application.Current are one per process: tests run one at a time.
@@ -18,12 +21,23 @@ namespace RalmeLin.Tests
         public string DataDir { get; } = Path.Combine(Path.GetTempPath(), "ralmelin-test-" + Guid.NewGuid().ToString("N"));
         public string Shown { get; private set; }
 
-        public AppRun(bool logIn = false)
+        // deviceProperties: the device's facts (device.properties lines, e.g. "manufacturer=SUNMI"), written before the start.
+        public AppRun(bool logIn = false, string deviceProperties = null)
         {
             Server = BackendServer.Start();
             Environment.SetEnvironmentVariable("RALMELIN_SERVICE_URL", Server.BaseUrl);
             Environment.SetEnvironmentVariable("RALMELIN_S3_URL", Server.BaseUrl);
             Environment.SetEnvironmentVariable("RALMELIN_DATA_DIR", DataDir);
+            // A run is a fresh start of the app's process: no popup left up, the head's device helpers made anew.
+            UiThread.Invoke(() => PopupNavigation.Instance.PopAllAsync(false));
+            foreach (var t in Assembly.Load("RalmeLin.Droid").GetTypes())
+                foreach (var f in t.GetFields(BindingFlags.Static | BindingFlags.NonPublic))
+                    if (f.FieldType == t && !f.IsInitOnly) f.SetValue(null, null);
+            if (deviceProperties != null)
+            {
+                Directory.CreateDirectory(DataDir);
+                File.WriteAllText(Path.Combine(DataDir, "device.properties"), deviceProperties);
+            }
             Screen = Screen.Start();
             Shown = Screen.Passed + Screen.Render();
             if (logIn)
