@@ -53,7 +53,10 @@ namespace Android.App
         public void PerformPause() => OnPause();
         public void PerformStop() => OnStop();
         public void PerformDestroy() => OnDestroy();
-        public void PerformActivityResult(int requestCode, Result resultCode, Intent data) => OnActivityResult(requestCode, resultCode, data);
+        public void PerformActivityResult(int requestCode, Result resultCode, Intent data) { PendingRequestCode = null; OnActivityResult(requestCode, resultCode, data); }
+
+        // The request code of the activity last started for a result and not yet answered (the host answers it).
+        public int? PendingRequestCode { get; private set; }
 
         protected virtual void OnCreate(Bundle savedInstanceState) => DeviceHost.Log("ACTIVITY " + GetType().Name + " created");
         protected virtual void OnStart() { }
@@ -83,7 +86,7 @@ namespace Android.App
 
         public bool ShouldShowRequestPermissionRationale(string permission) => false;
 
-        public void StartActivityForResult(Intent intent, int requestCode) => DeviceHost.Log("INTENT for result " + requestCode + " " + intent);
+        public void StartActivityForResult(Intent intent, int requestCode) { PendingRequestCode = requestCode; DeviceHost.Log("INTENT for result " + requestCode + " " + intent); }
     }
 
     public class Dialog : Java.Lang.Object
