@@ -85,8 +85,9 @@ namespace RalmeLin.Host
                     case "back": UiThread.Run(() => Activity.OnBackPressed()); break;
                     case "refresh": UiThread.Run(() => Refresh(arg)); break;
                     case "scan": Scan(line.Trim().Substring(4).Trim()); break;
+                    case "photo": UiThread.Run(() => Photo(line.Trim().Substring(5).Trim())); break;
                     case "wait": System.Threading.Thread.Sleep(TimeSpan.FromSeconds(Number(arg))); break;
-                    default: throw new Miss("unknown command '" + verb + "' (tap, type, pick, row, back, refresh, scan, wait, log, quit)");
+                    default: throw new Miss("unknown command '" + verb + "' (tap, type, pick, row, back, refresh, scan, photo, wait, log, quit)");
                 }
             }
             catch (Miss e)
@@ -294,6 +295,14 @@ namespace RalmeLin.Host
             if (e is PullToRefreshLayout r) r.BeginRefresh();
             else if (e is ListView l) l.BeginRefresh();
             else throw new Miss("nothing to refresh");
+        }
+
+        // The camera/gallery app's answer to the pending pick: the image FILE handed back as the result's data uri.
+        void Photo(string file)
+        {
+            if (!File.Exists(file)) throw new Miss("no file " + file);
+            var code = Activity.PendingRequestCode ?? throw new Miss("no pick is pending");
+            Activity.PerformActivityResult(code, Android.App.Result.Ok, new Android.Content.Intent().SetData(Android.Net.Uri.FromFile(new Java.IO.File(file))));
         }
 
         // The QR image decoded as the camera's analyser would, handed to the page's scanner view.
