@@ -1,6 +1,7 @@
 // Stands in for Xamarin.Forms.Platform.Android's FormsAppCompatActivity, ButtonRenderer and
 // ExportRendererAttribute: the activity hosts the Forms Application and forwards its lifecycle.
 using System;
+using System.Linq;
 using Xamarin.Forms.Internals;
 
 namespace Xamarin.Forms
@@ -75,7 +76,9 @@ namespace Xamarin.Forms.Platform.Android
 
         public override void OnBackPressed()
         {
-            if (application?.MainPage?.SendBackButtonPressed() == true) return;
+            // As the platform does: the top modal page (else the main page) gets the back key.
+            var top = application?.MainPage?.Navigation.ModalStack.LastOrDefault() ?? application?.MainPage;
+            if (top?.SendBackButtonPressed() == true) return;
             base.OnBackPressed();
         }
     }
