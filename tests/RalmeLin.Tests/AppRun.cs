@@ -18,9 +18,13 @@ namespace RalmeLin.Tests
         public string DataDir { get; } = Path.Combine(Path.GetTempPath(), "ralmelin-test-" + Guid.NewGuid().ToString("N"));
         public string Shown { get; private set; }
 
+        // The app reads its S3 endpoint once per process (TTHttp.S3_URL, the S3 client), so each run's server takes the first one's port.
+        static int port;
+
         public AppRun(bool logIn = false)
         {
-            Server = BackendServer.Start();
+            Server = BackendServer.Start(port);
+            port = new Uri(Server.BaseUrl).Port;
             Environment.SetEnvironmentVariable("RALMELIN_SERVICE_URL", Server.BaseUrl);
             Environment.SetEnvironmentVariable("RALMELIN_S3_URL", Server.BaseUrl);
             Environment.SetEnvironmentVariable("RALMELIN_DATA_DIR", DataDir);
