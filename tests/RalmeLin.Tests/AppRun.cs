@@ -21,10 +21,14 @@ namespace RalmeLin.Tests
         public string DataDir { get; } = Path.Combine(Path.GetTempPath(), "ralmelin-test-" + Guid.NewGuid().ToString("N"));
         public string Shown { get; private set; }
 
+        // The app reads its S3 endpoint once per process (TTHttp.S3_URL, the S3 client), so each run's server takes the first one's port.
+        static int port;
+
         // deviceProperties: the device's facts (device.properties lines, e.g. "manufacturer=SUNMI"), written before the start.
         public AppRun(bool logIn = false, string deviceProperties = null)
         {
-            Server = BackendServer.Start();
+            Server = BackendServer.Start(port);
+            port = new Uri(Server.BaseUrl).Port;
             Environment.SetEnvironmentVariable("RALMELIN_SERVICE_URL", Server.BaseUrl);
             Environment.SetEnvironmentVariable("RALMELIN_S3_URL", Server.BaseUrl);
             Environment.SetEnvironmentVariable("RALMELIN_DATA_DIR", DataDir);
