@@ -154,12 +154,21 @@ namespace RalmeLin.Stubs.Server
                 lock (st.Gate)
                 {
                     var p = reference == null ? null : st.FindPayment(reference);
+                    if (p?.status == "paid") return Results.Redirect("/payment/return/success?reference=" + p.reference);
+                    var r = WebUtility.UrlEncode(p?.reference);
                     body = p == null ? "<h1>Invalid payment request</h1>"
                         : $"<h1>Payment gateway</h1><p>Reference: <span id=\"reference\">{WebUtility.HtmlEncode(p.reference)}</span></p>"
-                          + $"<p>Amount: {p.amount:0.00}</p><p>Status: <span id=\"status\">{(p.status == "paid" ? "PAID" : "UNPAID - payment pending")}</span></p>";
+                          + $"<p>Amount: {p.amount:0.00}</p><p>Status: <span id=\"status\">{(p.status == "paid" ? "PAID" : "UNPAID - payment pending")}</span></p>"
+                          + $"<a id=\"done\" href=\"/payment/gateway/{r}/done\">Done</a> <a id=\"cancel\" href=\"/payment/return/cancel?reference={r}\">Cancel</a>";
                 }
                 return Results.Content($"<!DOCTYPE html><html><head><title>Payment</title></head><body>{body}</body></html>", "text/html", statusCode: 200);
             });
+            // Done on the gateway page returns to the merchant as a gateway does: success once paid, else fail.
+            app.MapGet("/payment/gateway/{reference}/done", (string reference) =>
+            {
+                lock (st.Gate) return Results.Redirect($"/payment/return/{(st.FindPayment(reference)?.status == "paid" ? "success" : "fail")}?reference={WebUtility.UrlEncode(reference)}");
+            });
+            app.MapGet("/payment/return/{result}", (string result) => Results.Content($"<html><body><p>Payment {WebUtility.HtmlEncode(result)}</p></body></html>", "text/html"));
             app.MapPost("/test/payments/{reference}/paid", (string reference, int? method) =>
             {
                 lock (st.Gate)
