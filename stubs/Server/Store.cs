@@ -355,9 +355,8 @@ namespace RalmeLin.Stubs.Server
         {
             var ids = (b?["penaltyIds"] as JsonArray)?.Select(x => Req.I(x)).ToList() ?? new List<int>();
             var ps = ids.Select(id => FindPenalty(o, id)).ToList();
-            if (ps.Count == 0) return new(1, "no record found");
-            var bad = Payable(ps);
-            if (bad != null) return bad;
+            // A bill for any penalty found; whether it may still be paid is answered by get-payment-data and transaction (codes 10/13).
+            if (ps.Count == 0 || ps.Any(p => p == null)) return new(1, "no record found");
             var pct = Req.D(b, "taxPercentage");
             var amount = R2(ps.Sum(p => p.total));
             var inv = new Invoice
