@@ -5,8 +5,12 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
 using Rg.Plugins.Popup.Services;
 using SkiaSharp;
 using Xamarin.Forms;
@@ -24,6 +28,8 @@ namespace RalmeLin.Host
 
         readonly Dictionary<Element, string> names = new Dictionary<Element, string>();
         readonly List<(Page page, string text)> trail = new List<(Page, string)>();
+        readonly Dictionary<WebView, (string url, string html)> webPages = new Dictionary<WebView, (string, string)>();
+        static readonly HttpClient browser = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
         long logMark;
 
         public Activity Activity { get; private set; }
@@ -34,6 +40,8 @@ namespace RalmeLin.Host
         // Android's part of the start: create the MainLauncher activity, then create, start and resume it.
         public static Screen Start()
         {
+            Net.Watch();
+            UiThread.Invoke(() => PopupNavigation.Instance.PopAllAsync(false)); // a fresh process has no popups (a test's earlier run may have left one)
             var screen = new Screen { logMark = LogLength() };
             var type = Assembly.Load("RalmeLin.Droid").GetTypes().First(t => typeof(Activity).IsAssignableFrom(t)
                 && t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
@@ -52,7 +60,9 @@ namespace RalmeLin.Host
 
         bool Settle()
         {
-            bool idle = UiThread.WaitIdle(IdleTimeout);
+            var deadline = DateTime.UtcNow + IdleTimeout;
+            bool idle;
+            while ((idle = UiThread.WaitIdle(IdleTimeout)) && !Net.Quiet && DateTime.UtcNow < deadline) System.Threading.Thread.Sleep(20);
             UiThread.Run(() =>
             {
                 Passed = string.Concat(trail.Where(t => t.page != Page).Select(t => t.text));
@@ -85,8 +95,9 @@ namespace RalmeLin.Host
                     case "back": UiThread.Run(() => Activity.OnBackPressed()); break;
                     case "refresh": UiThread.Run(() => Refresh(arg)); break;
                     case "scan": Scan(line.Trim().Substring(4).Trim()); break;
+                    case "web": Web(arg); break;
                     case "wait": System.Threading.Thread.Sleep(TimeSpan.FromSeconds(Number(arg))); break;
-                    default: throw new Miss("unknown command '" + verb + "' (tap, type, pick, row, back, refresh, scan, wait, log, quit)");
+                    default: throw new Miss("unknown command '" + verb + "' (tap, type, pick, row, back, refresh, scan, web, wait, log, quit)");
                 }
             }
             catch (Miss e)
@@ -201,6 +212,9 @@ namespace RalmeLin.Host
                 case ImageButton _: return "button" + n + off;
                 case Switch s: return "switch" + n + ": " + (s.IsToggled ? "on" : "off") + off;
                 case CheckBox c: return "checkbox" + n + ": " + (c.IsChecked ? "on" : "off") + off;
+                case WebView w when webPages.TryGetValue(w, out var wp):
+                    return "webview" + n + ": " + wp.url + "\n  " + WebUtility.HtmlDecode(Regex.Replace(Regex.Replace(Regex.Replace(wp.html, "<(script|style|title)[^>]*>.*?</\\1>", "", RegexOptions.Singleline), "<[^>]+>", " "), "\\s+", " ")).Trim()
+                        + string.Concat(Regex.Matches(wp.html, "<(a|form)\\b[^>]*\\bid=\"([^\"]+)\"").Select(m => " [" + m.Groups[2].Value + "]"));
                 case WebView w: return "webview" + n + ": " + (w.Source is UrlWebViewSource u ? u.Url : w.Source is HtmlWebViewSource h ? "html (" + h.Html?.Length + " chars)" : "");
                 case ZXingScannerView z: return "scanner" + n + (z.IsScanning && z.IsAnalyzing ? " (scanning)" : "");
                 case ListView lv: return Rows(lv, n);
@@ -238,6 +252,11 @@ namespace RalmeLin.Host
         // A tap reaches the view, or the nearest tappable view holding it.
         void Tap(Element e)
         {
+            // A view under a later tappable sibling covering its grid cell (drawn on top) gives the tap to that sibling.
+            if (e is View ev && e.Parent is Grid cell)
+                e = cell.Children.Skip(cell.Children.IndexOf(ev) + 1).LastOrDefault(c => c.IsVisible && Tappable(c)
+                    && Grid.GetRow(c) <= Grid.GetRow(ev) && Grid.GetRow(ev) < Grid.GetRow(c) + Grid.GetRowSpan(c)
+                    && Grid.GetColumn(c) <= Grid.GetColumn(ev) && Grid.GetColumn(ev) < Grid.GetColumn(c) + Grid.GetColumnSpan(c)) ?? e;
             for (var p = e; p != null && !(p is Page); p = p.Parent)
                 if (p is VisualElement v && (!v.IsEnabled || v.InputTransparent)) throw new Miss((Name(e) ?? e.GetType().Name) + " is disabled");
             for (var t = e; t != null && !(t is Page); t = t.Parent)
@@ -296,6 +315,53 @@ namespace RalmeLin.Host
             else throw new Miss("nothing to refresh");
         }
 
+        // The top web view as a browser runs it: "web" loads its page (an HTML source submits its form on load), "web ID"
+        // follows the page's link or submits its form of that id; every navigation, redirects too, passes Navigating first.
+        void Web(string id)
+        {
+            var (w, page) = UiThread.Run(() =>
+            {
+                var v = Views(Roots().Last().page).Select(x => x.view).OfType<WebView>().FirstOrDefault() ?? throw new Miss("no web view on screen");
+                return (v, webPages.TryGetValue(v, out var p) ? p : (url: v.Source is UrlWebViewSource u ? u.Url : "about:blank", html: (v.Source as HtmlWebViewSource)?.Html ?? ""));
+            });
+            var form = Regex.Matches(page.html, "<form\\b([^>]*)>(.*?)</form>", RegexOptions.Singleline).FirstOrDefault(m => id == null || Attr(m.Groups[1].Value, "id") == id);
+            var link = id == null ? null : Regex.Matches(page.html, "<a\\b([^>]*)>(.*?)</a>", RegexOptions.Singleline)
+                .FirstOrDefault(m => Attr(m.Groups[1].Value, "id") == id || m.Groups[2].Value.Trim() == id);
+            HttpContent body = null;
+            string target;
+            if (link != null) target = Attr(link.Groups[1].Value, "href");
+            else if (form != null)
+            {
+                target = Attr(form.Groups[1].Value, "action") ?? page.url;
+                if ((Attr(form.Groups[1].Value, "method") ?? "get").ToLowerInvariant() == "post")
+                    body = new FormUrlEncodedContent(Regex.Matches(form.Groups[2].Value, "<input\\b([^>]*)>").Select(m => new KeyValuePair<string, string>(Attr(m.Groups[1].Value, "name") ?? "", Attr(m.Groups[1].Value, "value") ?? "")));
+            }
+            else if (id == null) target = page.url;
+            else throw new Miss("no link or form '" + id + "' on the web page");
+            var url = Uri.TryCreate(page.url, UriKind.Absolute, out var at) ? new Uri(at, target) : new Uri(target);
+            for (int hops = 0; hops < 10; hops++)
+            {
+                var args = new WebNavigatingEventArgs(WebNavigationEvent.NewPage, new UrlWebViewSource { Url = url.ToString() }, url.ToString());
+                UiThread.Run(() => ((IWebViewController)w).SendNavigating(args));
+                if (args.Cancel) return;
+                var answer = browser.Send(new HttpRequestMessage(body == null ? HttpMethod.Get : HttpMethod.Post, url) { Content = body });
+                if (answer.Headers.Location == null)
+                {
+                    var html = answer.Content.ReadAsStringAsync().GetAwaiter().GetResult();
+                    UiThread.Run(() => webPages[w] = (url.ToString(), html));
+                    return;
+                }
+                url = new Uri(url, answer.Headers.Location);
+                body = null;
+            }
+        }
+
+        static string Attr(string tag, string name)
+        {
+            var m = Regex.Match(tag, "\\b" + name + "=\"([^\"]*)\"");
+            return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
+        }
+
         // The QR image decoded as the camera's analyser would, handed to the page's scanner view.
         void Scan(string file)
         {
@@ -312,6 +378,31 @@ namespace RalmeLin.Host
                 });
             }
         }
+    }
+
+    // The program's HTTP requests, from HttpClient's diagnostic events: a page's work after an answer may go on off the UI
+    // thread (ConfigureAwait(false)), so the screen waits until no request is out and the last answer is 100 ms old.
+    sealed class Net : IObserver<System.Diagnostics.DiagnosticListener>, IObserver<KeyValuePair<string, object>>
+    {
+        static int open, watching;
+        static long last;
+
+        public static void Watch() { if (Interlocked.Exchange(ref watching, 1) == 0) System.Diagnostics.DiagnosticListener.AllListeners.Subscribe(new Net()); }
+        public static bool Quiet => Volatile.Read(ref open) == 0 && System.Diagnostics.Stopwatch.GetElapsedTime(Interlocked.Read(ref last)).TotalMilliseconds > 100;
+
+        public void OnNext(System.Diagnostics.DiagnosticListener l)
+        {
+            if (l.Name == "HttpHandlerDiagnosticListener") l.Subscribe(this, e => e == "System.Net.Http.Request" || e == "System.Net.Http.Response");
+        }
+
+        public void OnNext(KeyValuePair<string, object> e)
+        {
+            if (e.Key == "System.Net.Http.Request") Interlocked.Increment(ref open);
+            else { Interlocked.Exchange(ref last, System.Diagnostics.Stopwatch.GetTimestamp()); Interlocked.Decrement(ref open); }
+        }
+
+        public void OnError(Exception e) { }
+        public void OnCompleted() { }
     }
 
     // A command that names what is not on screen or cannot take the action.
