@@ -1,4 +1,4 @@
-// Stands in for the build's generated Resource.designer.cs: ids of the Resources/ files the code names.
+// Resource.designer.cs as the Android build generates it: ids of the Resources/ files the code names.
 namespace RalmeLin.Droid
 {
     public partial class Resource

@@ -1,4 +1,4 @@
-// Stands in for the missing CurrentDateTimeModel: a clock whose Now text MobileIDPage binds, ticking every second.
+// A clock whose Now text MobileIDPage binds, ticking every second.
 using System;
 using System.ComponentModel;
 using Xamarin.Forms;

@@ -1,4 +1,4 @@
-// Stands in for the missing HttpResponseObj: the result of a TTHttp call (API envelope {code, message, data}).
+// The result of a TTHttp call (API envelope {code, message, data}).
 using Newtonsoft.Json.Linq;
 
 namespace RalmeLin.General

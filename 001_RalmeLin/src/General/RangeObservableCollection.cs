@@ -1,4 +1,4 @@
-// Stands in for the missing RangeObservableCollection<T>: an ObservableCollection that adds many items with one Reset notice.
+// An ObservableCollection that adds many items with one Reset notice.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;

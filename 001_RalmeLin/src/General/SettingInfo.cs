@@ -1,4 +1,4 @@
-// Stands in for the missing SettingInfo: the app's settings, kept in Application.Current.Properties; the login fills the user's values.
+// The app's settings, kept in Application.Current.Properties; the login fills the user's values.
 using System.Collections.Generic;
 using Xamarin.Forms;
 

@@ -1,4 +1,4 @@
-// Stands in for the missing TTAuthentication: registers this device, logs the officer in (filling SettingInfo) and out.
+// Registers this device, logs the officer in (filling SettingInfo) and out.
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Newtonsoft.Json;

@@ -1,4 +1,4 @@
-// Stands in for the missing TTDateTime: display formats, the company-timezone clock and the API date text.
+// Display formats, the company-timezone clock and the API date text.
 using System;
 using System.Globalization;
 

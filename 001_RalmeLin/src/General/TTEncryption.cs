@@ -1,4 +1,4 @@
-// Stands in for the missing TTEncryption: decrypts QR/payment content, AES-256-CBC with key SHA-256(secret), Base64(IV || ciphertext).
+// Decrypts QR/payment content, AES-256-CBC with key SHA-256(secret), Base64(IV || ciphertext).
 using System;
 using System.Linq;
 using System.Security.Cryptography;

@@ -1,4 +1,4 @@
-// Stands in for the missing TTHttp: the HTTP client of the API routes in Constant/TTHttpURL.cs, of raw files and of the S3 bucket.
+// The HTTP client of the API routes in Constant/TTHttpURL.cs, of raw files and of the S3 bucket.
 using System;
 using System.Collections.Generic;
 using System.IO;

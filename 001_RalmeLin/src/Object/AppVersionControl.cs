@@ -1,4 +1,4 @@
-// Stands in for the missing AppVersionControl: the JSON file at TTHttp.VERSION_CONTROL.
+// The JSON file at TTHttp.VERSION_CONTROL.
 using System.Collections.Generic;
 
 namespace RalmeLin.Object

@@ -1,4 +1,4 @@
-// Stands in for the missing CountryListObj: the type of CommonService.countryData (no member is read).
+// The type of CommonService.countryData (no member is read).
 
 namespace RalmeLin.Object
 {

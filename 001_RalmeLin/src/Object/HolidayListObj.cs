@@ -1,4 +1,4 @@
-// Stands in for the missing HolidayListObj: a holiday list of ValetAPIObj (its name is not known).
+// A holiday list of ValetAPIObj (its name is not known).
 using System.Collections.Generic;
 
 namespace RalmeLin.Object

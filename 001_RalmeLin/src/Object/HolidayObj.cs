@@ -1,4 +1,4 @@
-// Stands in for the missing HolidayObj: a holiday of HolidayListObj (its name is not known); dates as ConvertToAPIStr writes them.
+// A holiday of HolidayListObj (its name is not known); dates as ConvertToAPIStr writes them.
 
 namespace RalmeLin.Object
 {

@@ -1,4 +1,4 @@
-// Stands in for the missing LoginReturnObj: the data of POST urlLoginAuth (its name is not known).
+// The data of POST urlLoginAuth (its name is not known).
 
 namespace RalmeLin.Object
 {

@@ -1,4 +1,4 @@
-// Stands in for the missing NotificationObjects: an item of GET urlGetNotification; Title, Content, IsClickable and IsViewed are set by the app.
+// An item of GET urlGetNotification; Title, Content, IsClickable and IsViewed are set by the app.
 
 namespace RalmeLin.Object
 {

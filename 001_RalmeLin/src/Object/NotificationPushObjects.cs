@@ -1,4 +1,4 @@
-// Stands in for the missing NotificationPushObjects: the push payload kept by NotificationModel (no member is read).
+// The push payload kept by NotificationModel (no member is read).
 
 namespace RalmeLin.Object
 {

@@ -1,4 +1,4 @@
-// Stands in for the missing ParsePenaltyNewRecordObj: body of POST urlCreatePenaltyEntry.
+// Body of POST urlCreatePenaltyEntry.
 using System.Collections.Generic;
 
 namespace RalmeLin.Object

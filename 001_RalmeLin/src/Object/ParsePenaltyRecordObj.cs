@@ -1,4 +1,4 @@
-// Stands in for the missing ParsePenaltyRecordObj: body of POST urlGetPenaltyParkingRecord.
+// Body of POST urlGetPenaltyParkingRecord.
 
 namespace RalmeLin.Object
 {

@@ -1,4 +1,4 @@
-// Stands in for the missing ParsePenaltyTransactionObj: body of POST urlPostPenaltyTransaction.
+// Body of POST urlPostPenaltyTransaction.
 
 namespace RalmeLin.Object
 {

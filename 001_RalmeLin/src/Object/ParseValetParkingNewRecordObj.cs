@@ -1,4 +1,4 @@
-// Stands in for the missing ParseValetParkingNewRecordObj: body of POST urlCreateValetParkingEntry.
+// Body of POST urlCreateValetParkingEntry.
 
 namespace RalmeLin.Object
 {

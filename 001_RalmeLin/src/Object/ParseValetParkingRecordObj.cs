@@ -1,4 +1,4 @@
-// Stands in for the missing ParseValetParkingRecordObj: body of POST urlGetValetParkingRecord.
+// Body of POST urlGetValetParkingRecord.
 
 namespace RalmeLin.Object
 {

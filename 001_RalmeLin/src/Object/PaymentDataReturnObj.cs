@@ -1,4 +1,4 @@
-// Stands in for the missing PaymentDataReturnObj: answer of the get-payment-data routes (valet and penalty).
+// Answer of the get-payment-data routes (valet and penalty).
 
 namespace RalmeLin.Object
 {

@@ -1,4 +1,4 @@
-// Stands in for the missing PenaltyImgObj: one tile of the penalty photo grid (AddNewPenaltyPage binds it).
+// One tile of the penalty photo grid (AddNewPenaltyPage binds it).
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 

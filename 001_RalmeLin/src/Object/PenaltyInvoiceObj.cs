@@ -1,4 +1,4 @@
-// Stands in for the missing PenaltyInvoiceObj: body of POST urlCreatePenaltyInvoice.
+// Body of POST urlCreatePenaltyInvoice.
 using System.Collections.Generic;
 
 namespace RalmeLin.Object

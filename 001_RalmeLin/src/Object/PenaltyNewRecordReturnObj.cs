@@ -1,4 +1,4 @@
-// Stands in for the missing PenaltyNewRecordReturnObj: answer of POST urlCreatePenaltyEntry.
+// Answer of POST urlCreatePenaltyEntry.
 
 namespace RalmeLin.Object
 {

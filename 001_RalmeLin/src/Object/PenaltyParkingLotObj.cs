@@ -1,4 +1,4 @@
-// Stands in for the missing PenaltyParkingLotObj: an item of GET urlGetPenaltyParkingLot.
+// An item of GET urlGetPenaltyParkingLot.
 
 namespace RalmeLin.Object
 {

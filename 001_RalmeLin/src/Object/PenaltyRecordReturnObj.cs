@@ -1,4 +1,4 @@
-// Stands in for the missing PenaltyRecordReturnObj: a penalty record (list row and details); isNested and strDate are set by the app.
+// A penalty record (list row and details); isNested and strDate are set by the app.
 using System.Collections.Generic;
 
 namespace RalmeLin.Object

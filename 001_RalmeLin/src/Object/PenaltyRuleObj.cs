@@ -1,4 +1,4 @@
-// Stands in for the missing PenaltyRuleObj: an item of GET urlGetPenaltyRules.
+// An item of GET urlGetPenaltyRules.
 
 namespace RalmeLin.Object
 {

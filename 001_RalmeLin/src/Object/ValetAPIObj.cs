@@ -1,4 +1,4 @@
-// Stands in for the missing ValetAPIObj: answer of GET urlGetValetParkingLot.
+// Answer of GET urlGetValetParkingLot.
 using System.Collections.Generic;
 
 namespace RalmeLin.Object

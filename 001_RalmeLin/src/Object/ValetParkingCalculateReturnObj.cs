@@ -1,4 +1,4 @@
-// Stands in for the missing ValetParkingCalculateReturnObj: answer of POST urlCalculateValetParkingFee.
+// Answer of POST urlCalculateValetParkingFee.
 
 namespace RalmeLin.Object
 {

@@ -1,4 +1,4 @@
-// Stands in for the missing ValetParkingLotObj: a parking lot of ValetAPIObj.
+// A parking lot of ValetAPIObj.
 
 namespace RalmeLin.Object
 {

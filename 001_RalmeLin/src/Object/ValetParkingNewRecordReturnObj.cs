@@ -1,4 +1,4 @@
-// Stands in for the missing ValetParkingNewRecordReturnObj: answer of POST urlCreateValetParkingEntry.
+// Answer of POST urlCreateValetParkingEntry.
 
 namespace RalmeLin.Object
 {

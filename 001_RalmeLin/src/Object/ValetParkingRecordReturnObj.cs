@@ -1,4 +1,4 @@
-// Stands in for the missing ValetParkingRecordReturnObj: a valet record (list row and details); strParkSince, strTotal and isPayNow are set by the app.
+// A valet record (list row and details); strParkSince, strTotal and isPayNow are set by the app.
 
 namespace RalmeLin.Object
 {

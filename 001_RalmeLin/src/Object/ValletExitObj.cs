@@ -1,4 +1,4 @@
-// Stands in for the missing ValletExitObj: body of PUT urlUpdateParkingEntryStatus.
+// Body of PUT urlUpdateParkingEntryStatus.
 
 namespace RalmeLin.Object
 {

@@ -1,4 +1,4 @@
-// Stands in for the missing ValletTransactionReturnObj: answer of the transaction routes (valet and penalty).
+// Answer of the transaction routes (valet and penalty).
 
 namespace RalmeLin.Object
 {

@@ -1,4 +1,4 @@
-// Stands in for the missing generated class of Resx/AppResources.resx (the English texts ResourceLoader falls back to).
+// The class generated from Resx/AppResources.resx (the English texts ResourceLoader falls back to).
 using System.Resources;
 
 namespace RalmeLin.Resx

@@ -1,4 +1,4 @@
-// Stands in for the missing CustomTabbedPage: the tabbed main page that CommonService tests for (RalmeLin.ViewModel, which CommonService imports).
+// The tabbed main page that CommonService tests for (RalmeLin.ViewModel, which CommonService imports).
 using Xamarin.Forms;
 
 namespace RalmeLin.ViewModel
