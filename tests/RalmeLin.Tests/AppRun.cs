@@ -59,6 +59,13 @@ namespace RalmeLin.Tests
             return Shown;
         }
 
+        // Work off the UI thread (print tasks, HTTP after ConfigureAwait(false)) is not waited for by the screen: wait until it shows.
+        public void Until(Func<bool> done)
+        {
+            for (int i = 0; i < 100 && !done(); i++)
+                Do("wait 0.1");
+        }
+
         public void Dispose()
         {
             Server.Dispose();

@@ -12,13 +12,6 @@ namespace RalmeLin.Tests
         // A Sunmi terminal: no android.device SDK, the inner printer paired over Bluetooth.
         const string Sunmi = "manufacturer=SUNMI\ndevice_sdk=false\nbluetooth=InnerPrinter|00:11:22:33:44:55\n";
 
-        // Device work runs off the UI thread (print tasks, HTTP after ConfigureAwait(false)): wait until it shows.
-        static void Until(AppRun run, Func<bool> done)
-        {
-            for (int i = 0; i < 100 && !done(); i++)
-                run.Do("wait 0.1");
-        }
-
         static string DeviceLog(AppRun run) => File.ReadAllText(Path.Combine(run.DataDir, "device.log"));
 
         static string Sent(AppRun run)
@@ -33,7 +26,7 @@ namespace RalmeLin.Tests
         {
             using var run = new AppRun(logIn: true, deviceProperties: Sunmi);
             run.Do("tap StackValet", "row 1", "tap BtnPrintTicket2");
-            Until(run, () => DeviceLog(run).Contains("BT closed"));
+            run.Until(() => DeviceLog(run).Contains("BT closed"));
             Assert.Contains("BT connect InnerPrinter (00:11:22:33:44:55) 00001101-0000-1000-8000-00805f9b34fb", DeviceLog(run));
             var sent = Sent(run);
             Assert.StartsWith("\x1b!\0\x1b" + "a\x01", sent);
@@ -48,7 +41,7 @@ namespace RalmeLin.Tests
         {
             using var run = new AppRun(logIn: true, deviceProperties: "manufacturer=SUNMI\ndevice_sdk=false\n");
             run.Do("tap StackValet", "row 1", "tap BtnPrintTicket2");
-            Until(run, () => run.Shown.Contains("TTAlertBox_Dialog"));
+            run.Until(() => run.Shown.Contains("TTAlertBox_Dialog"));
             Assert.Contains("lblAlertContent: Unable to connect to the built-in printer.", run.Shown);
             Assert.Equal("", Sent(run));
         }
@@ -59,7 +52,7 @@ namespace RalmeLin.Tests
         {
             using var run = new AppRun(logIn: true, deviceProperties: "device_sdk=false\nble=K219B\nbluetooth=K219|DC:0D:30:00:21:9B\n");
             run.Do("tap StackValet", "row 1", "tap BtnPrintTicket2");
-            Until(run, () => DeviceLog(run).Contains("BT closed") && !run.Shown.Contains("== popup"));
+            run.Until(() => DeviceLog(run).Contains("BT closed") && !run.Shown.Contains("== popup"));
             Assert.Contains("BT connect K219 (DC:0D:30:00:21:9B)", DeviceLog(run));
             Assert.Contains("TID: CASH-0001", Sent(run));
             Assert.DoesNotContain("== popup", run.Shown);
@@ -71,7 +64,7 @@ namespace RalmeLin.Tests
         {
             using var run = new AppRun(logIn: true, deviceProperties: "device_sdk=false\nble=K219B\n");
             run.Do("tap StackValet", "row 1", "tap BtnPrintTicket2");
-            Until(run, () => DeviceLog(run).Contains("BLUETOOTH_SETTINGS"));
+            run.Until(() => DeviceLog(run).Contains("BLUETOOTH_SETTINGS"));
             Assert.Contains("INTENT {action=android.settings.BLUETOOTH_SETTINGS}", DeviceLog(run));
             Assert.Equal("", Sent(run));
         }
@@ -83,7 +76,7 @@ namespace RalmeLin.Tests
         static void Answer(AppRun run, Intent answer, string shows)
         {
             run.Screen.Activity.SendBroadcast(answer);
-            Until(run, () => run.Shown.Contains(shows));
+            run.Until(() => run.Shown.Contains(shows));
         }
 
         // J12c: a card payment on the Sunmi terminal; the payment app's paid answer (Visa) is posted as the transaction.

@@ -1,11 +1,9 @@
 using System;
-using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
-using System.Threading;
 using RalmeLin.Object;
 using RalmeLin.Pages;
 using RalmeLin.Stubs.Server;
@@ -19,11 +17,9 @@ namespace RalmeLin.Tests
         // The submit runs on a background task the screen does not wait for: wait until TEXT shows.
         static string Until(AppRun run, string text)
         {
-            var clock = Stopwatch.StartNew();
-            string shown;
-            while (!(shown = run.Screen.Render()).Contains(text) && clock.Elapsed < TimeSpan.FromSeconds(10)) Thread.Sleep(50);
-            Assert.Contains(text, shown);
-            return shown;
+            run.Until(() => run.Shown.Contains(text));
+            Assert.Contains(text, run.Shown);
+            return run.Shown;
         }
 
         static string Png(int width, int height)
