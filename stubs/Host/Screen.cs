@@ -42,7 +42,6 @@ namespace RalmeLin.Host
         public static Screen Start()
         {
             Net.Watch();
-            UiThread.Invoke(() => PopupNavigation.Instance.PopAllAsync(false)); // a fresh process has no popups (a test's earlier run may have left one)
             var screen = new Screen { logMark = LogLength() };
             var type = Assembly.Load("RalmeLin.Droid").GetTypes().First(t => typeof(Activity).IsAssignableFrom(t)
                 && t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
