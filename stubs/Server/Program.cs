@@ -36,7 +36,6 @@ namespace RalmeLin.Stubs.Server
     public static class BackendServer
     {
         static readonly JsonSerializerOptions Json = new() { PropertyNamingPolicy = null, IncludeFields = true, Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
-        const string S3Ns = "http://s3.amazonaws.com/doc/2006-03-01/";
 
         public static void Main(string[] args)
         {
@@ -115,11 +114,11 @@ namespace RalmeLin.Stubs.Server
             api.MapPost("/v2/valet-parking/parking-record", Op((o, b, c) => st.ValetList(o, Req.S(b, "startDateTime"), Req.S(b, "endDateTime"),
                 Req.I(b, "viewLimitOffset"), Req.I(b, "parkingLotId"), Req.B(b, "isComplete"), Base(c))));
             api.MapPost("/valet-parking/parking-record-details", Op((o, b, c) => st.ValetDetails(o, Req.I(b, "recordId"), Base(c))));
-            api.MapPost("/valet-parking/entry", Op((o, b, c) => st.CreateEntry(o, Req.I(b, "parkingLotId"), Req.I(b, "parkingRateId"),
+            api.MapPost("/valet-parking/entry", Op((o, b, c) => st.CreateEntry(o, Req.I(b, "parkingLotId"),
                 Req.I(b, "parkingBayId"), Req.S(b, "vehicleNo"), Req.S(b, "customerName"), Req.S(b, "timeIn"))));
             api.MapPost("/valet-parking/calculate", Op((o, b, c) => st.Calculate(o, Req.I(b, "parkingRateID"), Req.S(b, "entryTime"),
                 Req.S(b, "timeZone"), Req.I(b, "holidayListID"))));
-            api.MapPost("/valet-parking/get-payment-data", Op((o, b, c) => st.ValetPaymentData(o, Req.I(b, "id"), Req.D(b, "total"), Req.S(b, "custName"))));
+            api.MapPost("/valet-parking/get-payment-data", Op((o, b, c) => st.ValetPaymentData(o, Req.I(b, "id"), Req.D(b, "total"))));
             api.MapPost("/valet-parking/transaction", Op((o, b, c) => st.ValetTransaction(o, b)));
             api.MapPut("/valet-parking/exit", Op((o, b, c) => st.Exit(o, Req.I(b, "id"))));
 
@@ -135,7 +134,6 @@ namespace RalmeLin.Stubs.Server
             api.MapPost("/penalty/get-payment-data/{penaltyId}", Op((o, b, c) => int.TryParse(
                 c.Request.RouteValues["penaltyId"]?.ToString(), out var id) ? st.PenaltyPaymentData(o, id) : new(1, "no record found")));
             api.MapPost("/penalty/transaction", Op((o, b, c) => st.PenaltyTransaction(o, b)));
-            app.Map("/api/{**rest}", () => Results.Json(new { code = Store.Generic, message = "unknown route", data = (object)null }, Json, statusCode: 404));
 
             // ---- version control file, payment gateway page, test hook ----
             app.MapGet("/version-control.json", (HttpContext c) =>
@@ -168,44 +166,21 @@ namespace RalmeLin.Stubs.Server
             {
                 lock (st.Gate) return Results.Redirect($"/payment/return/{(st.FindPayment(reference)?.status == "paid" ? "success" : "fail")}?reference={WebUtility.UrlEncode(reference)}");
             });
-            app.MapGet("/payment/return/{result}", (string result) => Results.Content($"<html><body><p>Payment {WebUtility.HtmlEncode(result)}</p></body></html>", "text/html"));
-            app.MapPost("/test/payments/{reference}/paid", (string reference, int? method) =>
+            app.MapPost("/test/payments/{reference}/paid", (string reference) =>
             {
                 lock (st.Gate)
                 {
                     var p = st.FindPayment(reference);
                     if (p == null) return Env(new(1, "no record found"));
                     p.status = "paid";
-                    p.method = method ?? 0;
-                    return Env(new(0, "payment marked paid", new { p.reference, p.status, p.method }));
+                    return Env(new(0, "payment marked paid"));
                 }
             });
 
             // ---- S3 (path-style): buckets and objects ----
             app.MapMethods("/{bucket}", new[] { "GET", "HEAD" }, (string bucket, HttpContext c) =>
             {
-                lock (st.Gate)
-                {
-                    if (!st.Buckets.Contains(bucket)) return S3Error(c, 404, "NoSuchBucket", "/" + bucket);
-                    if (c.Request.Method == "HEAD") return Results.Ok();
-                    if (c.Request.Query.ContainsKey("acl"))
-                        return Xml($"<AccessControlPolicy xmlns=\"{S3Ns}\"><Owner><ID>stub</ID><DisplayName>stub</DisplayName></Owner><AccessControlList><Grant>"
-                            + "<Grantee xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xsi:type=\"CanonicalUser\"><ID>stub</ID><DisplayName>stub</DisplayName></Grantee>"
-                            + "<Permission>FULL_CONTROL</Permission></Grant></AccessControlList></AccessControlPolicy>");
-                    if (c.Request.Query.ContainsKey("location")) return Xml($"<LocationConstraint xmlns=\"{S3Ns}\">ap-southeast-1</LocationConstraint>");
-                    var prefix = c.Request.Query["prefix"].ToString();
-                    var items = st.Objects.Where(kv => kv.Key.StartsWith(bucket + "/" + prefix, StringComparison.Ordinal)).OrderBy(kv => kv.Key, StringComparer.Ordinal)
-                        .Select(kv => $"<Contents><Key>{WebUtility.HtmlEncode(kv.Key[(bucket.Length + 1)..])}</Key><LastModified>{kv.Value.modified:yyyy-MM-ddTHH:mm:ss.fffZ}</LastModified>"
-                            + $"<ETag>{ETag(kv.Value.data)}</ETag><Size>{kv.Value.data.Length}</Size><StorageClass>STANDARD</StorageClass></Contents>");
-                    return Xml($"<ListBucketResult xmlns=\"{S3Ns}\"><Name>{bucket}</Name><Prefix>{WebUtility.HtmlEncode(prefix)}</Prefix><MaxKeys>1000</MaxKeys><IsTruncated>false</IsTruncated>{string.Concat(items)}</ListBucketResult>");
-                }
-            });
-            app.MapPut("/{bucket}", async (string bucket, HttpContext c) =>
-            {
-                await c.Request.Body.CopyToAsync(Stream.Null);
-                lock (st.Gate) st.Buckets.Add(bucket);
-                c.Response.Headers.Location = "/" + bucket;
-                return Results.Ok();
+                lock (st.Gate) return st.Buckets.Contains(bucket) ? Results.Ok() : S3Error(c, 404, "NoSuchBucket", "/" + bucket);
             });
             app.MapMethods("/{bucket}/{**key}", new[] { "GET", "HEAD" }, (string bucket, string key, HttpContext c) =>
             {
@@ -243,7 +218,6 @@ namespace RalmeLin.Stubs.Server
             try { return string.IsNullOrWhiteSpace(text) ? null : JsonNode.Parse(text); } catch (JsonException) { return null; }
         }
 
-        static IResult Xml(string body) => Results.Content("<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + body, "application/xml");
         static string ETag(byte[] data) => "\"" + Convert.ToHexString(MD5.HashData(data)).ToLowerInvariant() + "\"";
 
         static IResult S3Error(HttpContext c, int status, string code, string resource)

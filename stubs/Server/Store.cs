@@ -23,21 +23,21 @@ namespace RalmeLin.Stubs.Server
     public class PenaltyRule { public int id, companyId, status, isDefault; public string name; public double amount; }
     public class ValetEntry
     {
-        public int parkingEntriesId, parkingLotId, parkingRateId, parkingBayId, companyID, userId, status, isOfflinePayment, offlinePaymentMode, durationSeconds;
+        public int parkingEntriesId, parkingLotId, parkingRateId, parkingBayId, companyID, status, isOfflinePayment, offlinePaymentMode;
         public int? paymentMethod;
-        public double? total, discount, amount, taxAmount;
-        public string vehicleNo, customerName, timeIn, timeOut, paymentReference, paymentDateTime;
+        public double? total, discount;
+        public string vehicleNo, customerName, timeIn, timeOut, paymentReference;
     }
     public class Penalty
     {
-        public int id, parkingLotId, penaltyRuleId, companyId, userId, status, isOfflinePayment, offlinePaymentMode, paymentMethod;
+        public int id, parkingLotId, penaltyRuleId, companyId, status, isOfflinePayment, offlinePaymentMode, paymentMethod;
         public double total;
         public string vehicleNo, reportDateTime, paymentDateTime, paymentReference;
         public List<string> photoKeys = new();
     }
-    public class Invoice { public int id, companyId, userId, penaltyInvoiceType, recordChannel; public List<int> penaltyIds = new(); public string currencySymbol, taxId, status, createdAt; public double taxPercentage, amount, taxAmount; }
-    public class Payment { public string reference, kind, status, createdAt; public int recordId, method; public double amount; }
-    public class Transaction { public int id, recordId, userId, paymentMethod, isOfflinePayment, offlinePaymentMode, txnStatus; public string kind, paymentReference, createdAt; public double amount; }
+    public class Invoice { public int id, companyId; public List<int> penaltyIds = new(); public string status; public double amount; }
+    public class Payment { public string reference, kind, status; public int recordId; public double amount; }
+    public class Transaction { public int paymentMethod, isOfflinePayment, offlinePaymentMode, txnStatus; public string paymentReference, createdAt; public double amount; }
     public class SeedObject { public string bucket, key, contentType, base64; }
     public class Seed
     {
@@ -71,7 +71,7 @@ namespace RalmeLin.Stubs.Server
         {
             D = JsonSerializer.Deserialize<Seed>(File.ReadAllText(dataFile), SeedOpts);
             var kl = D.companies.First();
-            foreach (var e in D.valetEntries) { e.timeIn = Rel(e.timeIn, kl); e.timeOut = Rel(e.timeOut, kl); e.paymentDateTime = Rel(e.paymentDateTime, kl); }
+            foreach (var e in D.valetEntries) { e.timeIn = Rel(e.timeIn, kl); e.timeOut = Rel(e.timeOut, kl); }
             foreach (var p in D.penalties) { p.reportDateTime = Rel(p.reportDateTime, kl); p.paymentDateTime = Rel(p.paymentDateTime, kl); }
             foreach (var b in D.buckets) Buckets.Add(b);
             foreach (var o in D.objects) { Buckets.Add(o.bucket); Objects[o.bucket + "/" + o.key] = (Convert.FromBase64String(o.base64), o.contentType, DateTime.UtcNow); }
@@ -91,13 +91,8 @@ namespace RalmeLin.Stubs.Server
         }
 
         public Company CompanyOf(Officer o) => D.companies.First(c => c.id == o.companyId);
-        public static DateTime Now(Company c, string tz = null)
-        {
-            TimeZoneInfo zone;
-            try { zone = TimeZoneInfo.FindSystemTimeZoneById(string.IsNullOrEmpty(tz) ? c.timezone : tz); }
-            catch (Exception) { zone = TimeZoneInfo.FindSystemTimeZoneById(c.timezone); }
-            return TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, zone);
-        }
+        public static DateTime Now(Company c, string tz = null) =>
+            TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, TimeZoneInfo.FindSystemTimeZoneById(string.IsNullOrEmpty(tz) ? c.timezone : tz));
         public static string NowStr(Company c) => Now(c).ToString(Fmt, CultureInfo.InvariantCulture);
         static bool TryDate(string s, out DateTime d) => DateTime.TryParseExact(s, Fmt, CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
         static double R2(double v) => Math.Round(v, 2, MidpointRounding.AwayFromZero);
@@ -105,7 +100,6 @@ namespace RalmeLin.Stubs.Server
         // ---- officers and devices ----
         public Answer RegisterDevice(string mobileId)
         {
-            if (string.IsNullOrWhiteSpace(mobileId) || !mobileId.All(char.IsDigit)) return new(Generic, "invalid mobile id");
             if (!D.devices.Contains(mobileId)) D.devices.Add(mobileId);
             return new(0, "device registered", new { mobileId });
         }
@@ -124,16 +118,10 @@ namespace RalmeLin.Stubs.Server
         public Officer ByToken(string token) => token != null && Tokens.TryGetValue(token, out var id) ? D.officers.FirstOrDefault(o => o.userId == id && o.userStatus == 1) : null;
 
         // ---- valet ----
-        public object ValetLots(Officer o)
+        public object ValetLots(Officer o) => new
         {
-            var lots = D.valetLots.Where(l => l.companyId == o.companyId).ToList();
-            var ids = lots.Where(l => l.holidayListId.HasValue).Select(l => l.holidayListId.Value).ToHashSet();
-            return new
-            {
-                parkingLot = lots.Select(l => new { l.parkingLotId, l.parkingLotName, l.parkingRateId, l.holidayListId }),
-                holiday = D.holidayLists.Where(h => ids.Contains(h.holidayListId)).Select(h => new { h.holidayListId, holiday = h.holiday.Select(x => new { x.date, x.observedOn }) })
-            };
-        }
+            parkingLot = D.valetLots.Where(l => l.companyId == o.companyId).Select(l => new { l.parkingLotId, l.parkingLotName, l.parkingRateId, l.holidayListId })
+        };
 
         public object ValetView(ValetEntry e, string baseUrl)
         {
@@ -153,6 +141,9 @@ namespace RalmeLin.Stubs.Server
 
         public static string Url(string baseUrl, string key) => string.IsNullOrEmpty(key) ? "" : $"{baseUrl}/{Bucket}/{key}";
 
+        static Answer Page<T>(IEnumerable<T> rows, int offset, Func<T, object> view) => new(0, "success", rows.Skip(Math.Max(0, offset)).Take(PageSize).Select(view).ToList());
+        static Answer Found<T>(T x, Func<T, object> view) where T : class => x == null ? new(1, "no record found") : new(0, "success", view(x));
+
         static bool InRange(string t, string start, string end)
         {
             if (string.IsNullOrEmpty(start) && string.IsNullOrEmpty(end)) return true;
@@ -166,20 +157,15 @@ namespace RalmeLin.Stubs.Server
         {
             var rows = D.valetEntries.Where(e => e.companyID == o.companyId && (lotId == 0 || e.parkingLotId == lotId)
                     && (complete ? e.status == 2 : e.status != 2) && InRange(e.timeIn, start, end))
-                .OrderByDescending(e => e.timeIn, StringComparer.Ordinal).ThenByDescending(e => e.parkingEntriesId)
-                .Skip(Math.Max(0, offset)).Take(PageSize).Select(e => ValetView(e, baseUrl)).ToList();
-            return new(0, "success", rows);
+                .OrderByDescending(e => e.timeIn, StringComparer.Ordinal).ThenByDescending(e => e.parkingEntriesId);
+            return Page(rows, offset, e => ValetView(e, baseUrl));
         }
 
         ValetEntry Entry(Officer o, int id) => D.valetEntries.FirstOrDefault(e => e.parkingEntriesId == id && e.companyID == o.companyId);
 
-        public Answer ValetDetails(Officer o, int id, string baseUrl)
-        {
-            var e = Entry(o, id);
-            return e == null ? new(1, "no record found") : new(0, "success", ValetView(e, baseUrl));
-        }
+        public Answer ValetDetails(Officer o, int id, string baseUrl) => Found(Entry(o, id), e => ValetView(e, baseUrl));
 
-        public Answer CreateEntry(Officer o, int lotId, int rateId, int bayId, string vehicleNo, string customerName, string timeIn)
+        public Answer CreateEntry(Officer o, int lotId, int bayId, string vehicleNo, string customerName, string timeIn)
         {
             var lot = D.valetLots.FirstOrDefault(l => l.parkingLotId == lotId && l.companyId == o.companyId);
             if (lot == null) return new(1, "parking lot not found");
@@ -187,8 +173,8 @@ namespace RalmeLin.Stubs.Server
             var e = new ValetEntry
             {
                 parkingEntriesId = D.valetEntries.Select(x => x.parkingEntriesId).DefaultIfEmpty(100).Max() + 1,
-                parkingLotId = lot.parkingLotId, parkingRateId = D.rates.Any(r => r.id == rateId) && rateId == lot.parkingRateId ? rateId : lot.parkingRateId,
-                parkingBayId = lot.bays.Any(b => b.id == bayId) ? bayId : 0, companyID = c.id, userId = o.userId, status = 0,
+                parkingLotId = lot.parkingLotId, parkingRateId = lot.parkingRateId,
+                parkingBayId = lot.bays.Any(b => b.id == bayId) ? bayId : 0, companyID = c.id, status = 0,
                 vehicleNo = (vehicleNo ?? "").Trim(), customerName = customerName ?? "",
                 timeIn = TryDate(timeIn, out _) ? timeIn : NowStr(c)
             };
@@ -221,36 +207,47 @@ namespace RalmeLin.Stubs.Server
             var minutes = Math.Max(0, (int)(now - tin).TotalMinutes);
             var tariff = holidayListId != 0 && IsHoliday(holidayListId, tin) && rate.holiday != null ? rate.holiday : rate.normal;
             var gross = R2(rate.isChargeByPerEntry ? tariff.perEntry : HourlyFee(tariff, minutes));
-            double before = gross, tax = 0, totalPay = gross, promo = 0;
+            double before = gross, tax = 0, totalPay = gross;
             if (rate.taxType == 2) { tax = R2(gross * c.taxPercentage / 100); totalPay = R2(gross + tax); }
             else if (rate.taxType == 1) { tax = R2(gross * c.taxPercentage / (100 + c.taxPercentage)); before = R2(gross - tax); }
             return new(0, "success", new
             {
-                totalPayBeforeTax = before, taxAmount = tax, taxType = rate.taxType, promoDeduction = promo,
-                netPay = R2(totalPay - promo), totalPay, parkingDurationMinutes = minutes,
+                totalPayBeforeTax = before, taxAmount = tax, taxType = rate.taxType, promoDeduction = 0.0,
+                netPay = totalPay, totalPay, parkingDurationMinutes = minutes,
                 outTime = now.ToString(Fmt, CultureInfo.InvariantCulture)
             });
         }
 
-        Payment NewPayment(string kind, int recordId, double amount, Company c)
+        // A gateway payment of the record, pending until paid; the content the app hands to the gateway names it.
+        Answer PaymentData(string kind, int recordId, double amount)
         {
-            var p = new Payment { reference = $"PG{DateTime.UtcNow:yyMMdd}{++paySeq:D5}", kind = kind, recordId = recordId, amount = R2(amount), status = "pending", createdAt = NowStr(c) };
+            var p = new Payment { reference = $"PG{DateTime.UtcNow:yyMMdd}{++paySeq:D5}", kind = kind, recordId = recordId, amount = R2(amount), status = "pending" };
             D.payments.Add(p);
-            return p;
+            return new(0, "success", new { content = QrCrypto.Encrypt(JsonSerializer.Serialize(new { p.reference })) });
         }
 
-        object PaymentContent(Payment p, Company c, string name) => new
+        // A transaction as posted: an offline one carries its method and reference; an online one takes the reference of
+        // the record's last gateway payment and succeeds (txnStatus 0) only if that payment is paid.
+        Transaction Tx(JsonNode b, string kind, int recordId, double amount, Company c)
         {
-            content = QrCrypto.Encrypt(JsonSerializer.Serialize(new { reference = p.reference, amount = p.amount.ToString("0.00", CultureInfo.InvariantCulture), currency = c.currencySymbol, type = p.kind, id = p.recordId, name }))
-        };
+            var tx = new Transaction { isOfflinePayment = Req.I(b, "isOfflinePayment") == 1 ? 1 : 0, createdAt = NowStr(c), amount = amount };
+            if (tx.isOfflinePayment == 1) { tx.paymentMethod = Req.I(b, "paymentMethod"); tx.offlinePaymentMode = Req.I(b, "offlinePaymentMode"); tx.paymentReference = Req.S(b, "paymentReference") ?? ""; }
+            else
+            {
+                var p = D.payments.LastOrDefault(x => x.kind == kind && x.recordId == recordId);
+                tx.paymentReference = p?.reference ?? "";
+                tx.txnStatus = p?.status == "paid" ? 0 : 1;
+            }
+            D.transactions.Add(tx);
+            return tx;
+        }
 
-        public Answer ValetPaymentData(Officer o, int id, double total, string custName)
+        public Answer ValetPaymentData(Officer o, int id, double total)
         {
             var e = Entry(o, id);
             if (e == null) return new(1, "no record found");
             if (e.paymentMethod != null) return new(13, "payment completed");
-            var c = CompanyOf(o);
-            return new(0, "success", PaymentContent(NewPayment("V", id, total, c), c, custName));
+            return PaymentData("V", id, total);
         }
 
         public Answer ValetTransaction(Officer o, JsonNode b)
@@ -258,23 +255,11 @@ namespace RalmeLin.Stubs.Server
             var e = Entry(o, Req.I(b, "id"));
             if (e == null) return new(1, "no record found");
             if (e.paymentMethod != null) return new(13, "payment completed");
-            var c = CompanyOf(o);
-            var offline = Req.I(b, "isOfflinePayment") == 1;
-            var tx = new Transaction { id = D.transactions.Count + 1, kind = "V", recordId = e.parkingEntriesId, userId = o.userId, isOfflinePayment = offline ? 1 : 0, createdAt = NowStr(c), amount = Req.D(b, "total") };
-            if (offline) { tx.paymentMethod = Req.I(b, "paymentMethod"); tx.offlinePaymentMode = Req.I(b, "offlinePaymentMode"); tx.paymentReference = Req.S(b, "paymentReference") ?? ""; }
-            else
-            {
-                var p = D.payments.LastOrDefault(x => x.kind == "V" && x.recordId == e.parkingEntriesId);
-                tx.paymentReference = p?.reference ?? "";
-                tx.paymentMethod = p?.method ?? 0;
-                tx.txnStatus = p?.status == "paid" ? 0 : 1;
-            }
-            D.transactions.Add(tx);
+            var tx = Tx(b, "V", e.parkingEntriesId, Req.D(b, "total"), CompanyOf(o));
             if (tx.txnStatus == 0)
             {
                 e.paymentMethod = tx.paymentMethod; e.paymentReference = tx.paymentReference; e.isOfflinePayment = tx.isOfflinePayment;
-                e.offlinePaymentMode = tx.offlinePaymentMode; e.total = tx.amount; e.discount = Req.D(b, "discount"); e.amount = Req.D(b, "amount");
-                e.taxAmount = Req.D(b, "taxAmount"); e.durationSeconds = Req.I(b, "duration"); e.paymentDateTime = tx.createdAt; e.status = 1;
+                e.offlinePaymentMode = tx.offlinePaymentMode; e.total = tx.amount; e.discount = Req.D(b, "discount"); e.status = 1;
             }
             return new(0, tx.txnStatus == 0 ? "success" : "payment pending", new { tx.txnStatus, tx.paymentMethod, tx.paymentReference });
         }
@@ -287,12 +272,12 @@ namespace RalmeLin.Stubs.Server
             if (e.paymentMethod == null) return new(Generic, "entry not paid");
             e.status = 2;
             e.timeOut = NowStr(CompanyOf(o));
-            return new(0, "checked out", new { e.parkingEntriesId, e.status, e.timeOut });
+            return new(0, "checked out");
         }
 
         // ---- penalties ----
         public object PenaltyLots(Officer o) => D.penaltyLots.Where(l => l.companyId == o.companyId).Select(l => new { key = l.id, value = l.name }).ToList();
-        public object PenaltyRules(Officer o) => D.penaltyRules.Where(r => r.companyId == o.companyId).Select(r => new { r.id, r.name, r.status, r.isDefault, r.amount }).ToList();
+        public object PenaltyRules(Officer o) => D.penaltyRules.Where(r => r.companyId == o.companyId).Select(r => new { r.id, r.name, r.status, r.isDefault }).ToList();
 
         public object PenaltyView(Penalty p, string baseUrl)
         {
@@ -301,7 +286,7 @@ namespace RalmeLin.Stubs.Server
             var c = D.companies.First(x => x.id == p.companyId);
             return new
             {
-                p.id, p.status, p.penaltyRuleId, p.parkingLotId, p.vehicleNo, parkingLotName = lot.name, lot.buildingName,
+                p.id, p.status, p.penaltyRuleId, p.vehicleNo, parkingLotName = lot.name, lot.buildingName,
                 parkingLogoUrl = Url(baseUrl, lot.logoKey), p.reportDateTime, p.paymentDateTime, penaltyName = rule.name, p.total,
                 penaltyPhoto = p.photoKeys.Select(k => Url(baseUrl, k)).ToList(),
                 qrCodeEncryptedData = QrCrypto.Encrypt($"P_{p.id}_{p.parkingLotId}"), companySstId = c.sstId,
@@ -313,30 +298,24 @@ namespace RalmeLin.Stubs.Server
         {
             var rows = D.penalties.Where(p => p.companyId == o.companyId && (lotId == 0 || p.parkingLotId == lotId)
                     && (complete ? p.status == 1 : p.status != 1) && InRange(complete ? p.paymentDateTime : p.reportDateTime, start, end))
-                .OrderByDescending(p => complete ? p.paymentDateTime : p.reportDateTime, StringComparer.Ordinal).ThenByDescending(p => p.id)
-                .Skip(Math.Max(0, offset)).Take(PageSize).Select(p => PenaltyView(p, baseUrl)).ToList();
-            return new(0, "success", rows);
+                .OrderByDescending(p => complete ? p.paymentDateTime : p.reportDateTime, StringComparer.Ordinal).ThenByDescending(p => p.id);
+            return Page(rows, offset, p => PenaltyView(p, baseUrl));
         }
 
         Penalty FindPenalty(Officer o, int id) => D.penalties.FirstOrDefault(p => p.id == id && p.companyId == o.companyId);
 
-        public Answer PenaltyDetails(Officer o, int id, string baseUrl)
-        {
-            var p = FindPenalty(o, id);
-            return p == null ? new(1, "no record found") : new(0, "success", PenaltyView(p, baseUrl));
-        }
+        public Answer PenaltyDetails(Officer o, int id, string baseUrl) => Found(FindPenalty(o, id), p => PenaltyView(p, baseUrl));
 
         public Answer CreatePenalty(Officer o, string vehicleNo, int lotId, int ruleId, List<string> photos)
         {
             var lot = D.penaltyLots.FirstOrDefault(l => l.id == lotId && l.companyId == o.companyId);
             var rule = D.penaltyRules.FirstOrDefault(r => r.id == ruleId && r.companyId == o.companyId && r.status == 1);
             if (lot == null || rule == null) return new(1, "parking lot or penalty rule not found");
-            if (string.IsNullOrWhiteSpace(vehicleNo)) return new(Generic, "vehicle number required");
             var c = CompanyOf(o);
             var p = new Penalty
             {
                 id = D.penalties.Select(x => x.id).DefaultIfEmpty(200).Max() + 1, parkingLotId = lot.id, penaltyRuleId = rule.id,
-                companyId = c.id, userId = o.userId, status = 0, total = rule.amount, vehicleNo = vehicleNo.Trim(),
+                companyId = c.id, status = 0, total = rule.amount, vehicleNo = vehicleNo.Trim(),
                 reportDateTime = NowStr(c), photoKeys = photos.Where(n => !string.IsNullOrWhiteSpace(n)).Select(n => "penalty/" + n).ToList()
             };
             D.penalties.Add(p);
@@ -357,17 +336,9 @@ namespace RalmeLin.Stubs.Server
             var ps = ids.Select(id => FindPenalty(o, id)).ToList();
             // A bill for any penalty found; whether it may still be paid is answered by get-payment-data and transaction (codes 10/13).
             if (ps.Count == 0 || ps.Any(p => p == null)) return new(1, "no record found");
-            var pct = Req.D(b, "taxPercentage");
-            var amount = R2(ps.Sum(p => p.total));
-            var inv = new Invoice
-            {
-                id = D.invoices.Select(x => x.id).DefaultIfEmpty(5000).Max() + 1, companyId = o.companyId, userId = o.userId, penaltyIds = ids,
-                currencySymbol = Req.S(b, "currencySymbol"), taxId = Req.S(b, "taxId"), taxPercentage = pct, amount = amount,
-                taxAmount = R2(amount * pct / (100 + pct)), penaltyInvoiceType = Req.I(b, "penaltyInvoiceType"),
-                recordChannel = Req.I(b, "recordChannel"), status = "open", createdAt = NowStr(CompanyOf(o))
-            };
+            var inv = new Invoice { id = D.invoices.Select(x => x.id).DefaultIfEmpty(5000).Max() + 1, companyId = o.companyId, penaltyIds = ids, amount = R2(ps.Sum(p => p.total)), status = "open" };
             D.invoices.Add(inv);
-            return new(0, "invoice created", new { inv.id, total = inv.amount });
+            return new(0, "invoice created", new { inv.id });
         }
 
         Invoice FindInvoice(Officer o, int id) => D.invoices.FirstOrDefault(i => i.id == id && i.companyId == o.companyId);
@@ -378,35 +349,23 @@ namespace RalmeLin.Stubs.Server
             if (inv == null) return new(1, "no record found");
             var bad = Payable(inv.penaltyIds.Select(id => FindPenalty(o, id)));
             if (bad != null) return bad;
-            var c = CompanyOf(o);
-            return new(0, "success", PaymentContent(NewPayment("P", inv.id, inv.amount, c), c, string.Join(",", inv.penaltyIds.Select(id => FindPenalty(o, id).vehicleNo))));
+            return PaymentData("P", inv.id, inv.amount);
         }
 
         public Answer PenaltyTransaction(Officer o, JsonNode b)
         {
             var inv = FindInvoice(o, Req.I(b, "id"));
             if (inv == null) return new(1, "no record found");
-            var c = CompanyOf(o);
-            var offline = Req.I(b, "isOfflinePayment") == 1;
-            var tx = new Transaction { id = D.transactions.Count + 1, kind = "P", recordId = inv.id, userId = o.userId, isOfflinePayment = offline ? 1 : 0, createdAt = NowStr(c), amount = inv.amount };
             if (Req.I(b, "paymentStatus") == 1)
             {
-                tx.txnStatus = 1; tx.paymentMethod = Req.I(b, "paymentMethod"); tx.offlinePaymentMode = Req.I(b, "offlinePaymentMode");
-                D.transactions.Add(tx);
+                var failed = new Transaction { txnStatus = 1, paymentMethod = Req.I(b, "paymentMethod"), offlinePaymentMode = Req.I(b, "offlinePaymentMode"), isOfflinePayment = Req.I(b, "isOfflinePayment") == 1 ? 1 : 0 };
+                D.transactions.Add(failed);
                 if (inv.status == "open") inv.status = "failed";
-                return new(0, "payment failure recorded", new { tx.txnStatus, tx.paymentMethod, paymentReference = "" });
+                return new(0, "payment failure recorded", new { failed.txnStatus, failed.paymentMethod, paymentReference = "" });
             }
             var bad = Payable(inv.penaltyIds.Select(id => FindPenalty(o, id)));
             if (bad != null) return bad;
-            if (offline) { tx.paymentMethod = Req.I(b, "paymentMethod"); tx.offlinePaymentMode = Req.I(b, "offlinePaymentMode"); tx.paymentReference = Req.S(b, "paymentReference") ?? ""; }
-            else
-            {
-                var p = D.payments.LastOrDefault(x => x.kind == "P" && x.recordId == inv.id);
-                tx.paymentReference = p?.reference ?? "";
-                tx.paymentMethod = p?.method ?? 0;
-                tx.txnStatus = p?.status == "paid" ? 0 : 1;
-            }
-            D.transactions.Add(tx);
+            var tx = Tx(b, "P", inv.id, inv.amount, CompanyOf(o));
             if (tx.txnStatus == 0)
             {
                 inv.status = "paid";

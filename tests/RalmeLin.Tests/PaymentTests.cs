@@ -81,7 +81,7 @@ namespace RalmeLin.Tests
             run.Do("tap imgOnlinePayment", "web");
             MarkPaid(run, LastPaymentReference(run));
             var store = run.Server.Store;
-            lock (store.Gate) store.ValetPaymentData(store.D.officers[0], 101, 10.6, "");
+            lock (store.Gate) store.ValetPaymentData(store.D.officers[0], 101, 10.6);
             run.Do("web done");
             Assert.Contains("lblAlertContent: " + T("payment_fail_msg"), run.Shown);
             Assert.Equal(1, store.D.transactions.Single().txnStatus);

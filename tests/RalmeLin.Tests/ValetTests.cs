@@ -16,7 +16,7 @@ namespace RalmeLin.Tests
         static void Park(AppRun run, int lotId, string vehicleNo)
         {
             lock (run.Server.Store.Gate)
-                run.Server.Store.CreateEntry(run.Server.Store.D.officers[0], lotId, 0, 0, vehicleNo, "", Store.NowStr(run.Server.Store.D.companies[0]));
+                run.Server.Store.CreateEntry(run.Server.Store.D.officers[0], lotId, 0, vehicleNo, "", Store.NowStr(run.Server.Store.D.companies[0]));
         }
 
         // J7: the parked (not checked out) cars, filtered by lot; pull-to-refresh shows a car parked meanwhile.
