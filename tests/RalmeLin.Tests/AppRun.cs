@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using RalmeLin.Host;
 using RalmeLin.Stubs.Server;
 using Rg.Plugins.Popup.Services;
@@ -65,6 +66,9 @@ namespace RalmeLin.Tests
             for (int i = 0; i < 100 && !done(); i++)
                 Do("wait 0.1");
         }
+
+        // The QR a print drew (drawBarcode in the device log), decrypted as the app's scan does.
+        public static string Qr(string log) => QrCrypto.Decrypt(Regex.Match(log, "drawBarcode\\(\"([^\"]+)\"").Groups[1].Value);
 
         public void Dispose()
         {

@@ -134,7 +134,7 @@ namespace RalmeLin.Tests
             Assert.Equal(0, store.D.penalties.Single(p => p.id == 201).status);
         }
 
-        // J13 (with J10): pay now at check-in in cash; the receipt view prints a TICKET; the car stays parked, paid.
+        // J10 + J13: pay now at check-in opens the payment choice; paid in cash, the receipt view prints a TICKET; the car stays parked, paid.
         [Fact]
         public void PayNowAtCheckInPrintsTicket()
         {

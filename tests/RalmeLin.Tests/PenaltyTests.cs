@@ -3,7 +3,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using RalmeLin.Object;
 using RalmeLin.Pages;
 using RalmeLin.Stubs.Server;
@@ -100,8 +99,7 @@ namespace RalmeLin.Tests
             Assert.Contains("\"Parking without valid ticket\"", log);
             Assert.Contains("\"Penalty:                RM 50.00\"", log);
             Assert.Contains("PrinterManager.printPage(0)", log);
-            var qr = Regex.Match(log, "drawBarcode\\(\"([^\"]+)\"").Groups[1].Value;
-            Assert.Equal("P_201_11", QrCrypto.Decrypt(qr));
+            Assert.Equal("P_201_11", AppRun.Qr(log));
         }
 
         // J19: paid penalties, lot filter, detail with payment facts and the receipt printed.

@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.Linq;
-using System.Text.RegularExpressions;
 using RalmeLin.Stubs.Server;
 using Xunit;
 
@@ -9,7 +8,6 @@ namespace RalmeLin.Tests
 {
     public class ValetTests
     {
-        static string Qr(string log) => QrCrypto.Decrypt(Regex.Match(log, "drawBarcode\\(\"([^\"]+)\"").Groups[1].Value);
         static DateTime Today(AppRun run) => Store.Now(run.Server.Store.D.companies[0]).Date;
         static string Day(AppRun run, int days) => Today(run).AddDays(days).ToString("yyyy-MM-dd");
 
@@ -76,16 +74,7 @@ namespace RalmeLin.Tests
             Assert.Contains("\"             TICKET\"", log);
             Assert.Contains("Vehicle Reg. No.:        WXY1234", log);
             Assert.Contains("PrinterManager.printPage", log);
-            Assert.Equal("V_101_1", Qr(log));
-        }
-
-        // J10: pay now on a new per-entry record opens the payment page.
-        [Fact]
-        public void PaysNowAtCheckInReachesPaymentPage()
-        {
-            using var run = new AppRun(logIn: true);
-            run.Do("tap StackValet", "tap RightHeaderIconGrid", "type EntVehicleRegNo WPN1", "tap BtnSubmit", "tap LeftAlertButton");
-            Assert.Contains("== PaymentPage", run.Do("tap BtnPayNow"));
+            Assert.Equal("V_101_1", AppRun.Qr(log));
         }
 
         // J10 rule: a zero fee skips the payment choice and goes straight to the (offline) payment details.
@@ -120,7 +109,7 @@ namespace RalmeLin.Tests
             Assert.Contains("\"            RECEIPT\"", log);
             Assert.Contains("\"Out:", log);
             Assert.Contains("Payment Type:               Cash", log);
-            Assert.Equal("V_103_1", Qr(log));
+            Assert.Equal("V_103_1", AppRun.Qr(log));
         }
 
         // Fee rules: hourly lots show no fee until checkout; there the charge shows before tax for an inclusive (1) and
@@ -172,7 +161,7 @@ namespace RalmeLin.Tests
             var log = run.Screen.Log();
             Assert.Contains("\"            RECEIPT\"", log);
             Assert.Contains("Vehicle Reg. No.:        PJK9988", log);
-            Assert.Equal("V_90_2", Qr(log));
+            Assert.Equal("V_90_2", AppRun.Qr(log));
         }
 
         // J14 filters: lot; a half-set date range is not applied; an inverted range is corrected; whole days are covered.
