@@ -11,7 +11,6 @@ using System.IO;
 using System.Net.Sockets;
 using System.Threading.Tasks;
 using RalmeLin.Constant;
-using RalmeLin.Helpers;
 using RalmeLin.Model;
 using RalmeLin.SystemService;
 using Xamarin.Essentials;
