@@ -5,7 +5,6 @@ namespace RalmeLin
 {
     public class CustomListView : ListView
     {
-        public static readonly BindableProperty BounceProperty = BindableProperty.Create(nameof(Bounce), typeof(bool), typeof(CustomListView), true);
         public new static readonly BindableProperty VerticalScrollBarVisibilityProperty = BindableProperty.Create(nameof(VerticalScrollBarVisibility), typeof(bool), typeof(CustomListView), true);
         public new static readonly BindableProperty HorizontalScrollBarVisibilityProperty = BindableProperty.Create(nameof(HorizontalScrollBarVisibility), typeof(bool), typeof(CustomListView), true);
 
@@ -17,11 +16,7 @@ namespace RalmeLin
         {
         }
 
-        public bool Bounce
-        {
-            get => (bool)GetValue(BounceProperty);
-            set => SetValue(BounceProperty, value);
-        }
+        public bool Bounce { get; set; } = true;
 
         public new bool VerticalScrollBarVisibility
         {
