@@ -517,7 +517,7 @@ namespace RalmeLin.Pages
 
             // The flag is reset before the permission prompt so a refused request does not lock
             // out later taps; when the user grants access, AddImage runs again on the main thread.
-            if (status != sPermissionStatus.Allowed)
+            if (status != sPermissionStatus.Granted)
             {
                 addingInProgress = false;
                 CommonService.systemInfo.requestPermission(AppPermission.Storage, isAllowed =>

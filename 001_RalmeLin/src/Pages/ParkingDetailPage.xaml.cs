@@ -532,7 +532,7 @@ namespace RalmeLin.Pages
             var permStatus = CommonService.systemInfo.permissionStatus(AppPermission.Location);
             // Without location permission, the request is made and the print is dropped; the
             // officer has to tap print again after granting it.
-            if (permStatus != sPermissionStatus.Allowed)
+            if (permStatus != sPermissionStatus.Granted)
             {
                 await TTLoadingView.Dismiss();
 

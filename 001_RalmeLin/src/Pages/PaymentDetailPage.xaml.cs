@@ -1335,7 +1335,7 @@ namespace RalmeLin.Pages
             
             // Bluetooth printing needs location permission. After the permission is granted, the
             // method runs again from the start on the main thread.
-            if (CommonService.systemInfo.permissionStatus(AppPermission.Location) != sPermissionStatus.Allowed)
+            if (CommonService.systemInfo.permissionStatus(AppPermission.Location) != sPermissionStatus.Granted)
             {
                 CommonService.systemInfo.requestPermission(AppPermission.Location, (isAllowed) => {
                     if (isAllowed)

@@ -321,7 +321,7 @@ namespace RalmeLin.Pages
             await TTLoadingView.ShowLoading();
             // Bluetooth scanning on Android needs location permission. Without it nothing is
             // printed, and the officer has to tap print again after granting it.
-            if (CommonService.systemInfo.permissionStatus(AppPermission.Location) != sPermissionStatus.Allowed)
+            if (CommonService.systemInfo.permissionStatus(AppPermission.Location) != sPermissionStatus.Granted)
             {
                 await TTLoadingView.Dismiss();
                 CommonService.systemInfo.requestPermission(AppPermission.Location, isAllowed =>

@@ -400,7 +400,7 @@ namespace RalmeLin.Pages
             GridMain.ShowLoading(true);
             // Location permission is checked before any Bluetooth work. When the user grants it,
             // the method runs again on the main thread and re-checks from the start.
-            if (CommonService.systemInfo.permissionStatus(AppPermission.Location) != sPermissionStatus.Allowed)
+            if (CommonService.systemInfo.permissionStatus(AppPermission.Location) != sPermissionStatus.Granted)
             {
                 CommonService.systemInfo.requestPermission(AppPermission.Location, (isAllowed) =>
                 {

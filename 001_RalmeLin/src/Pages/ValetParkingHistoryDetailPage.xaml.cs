@@ -305,7 +305,7 @@ namespace RalmeLin.Pages {
         private void printByBlePrinter() {
             GridMain.ShowLoading(true);
 
-            if(CommonService.systemInfo.permissionStatus(AppPermission.Location) != sPermissionStatus.Allowed) {
+            if(CommonService.systemInfo.permissionStatus(AppPermission.Location) != sPermissionStatus.Granted) {
                 // After permission is granted the method calls itself again on the main thread, so
                 // the Bluetooth check and the print still run; a refusal only hides the loader.
                 CommonService.systemInfo.requestPermission(AppPermission.Location, delegate (bool isAllowed) {
