@@ -5,7 +5,6 @@ using Android.OS;
 using Android.Runtime;
 using Java.IO;
 using Xamarin.Forms;
-using static RalmeLin.CommonService;
 
 namespace RalmeLin.Droid
 {
