@@ -1,4 +1,4 @@
-// Resource.designer.cs as the Android build generates it: ids of the Resources/ files the code names.
+// Written as the Android build would generate Resource.designer.cs: ids of the Resources/ files the code names.
 namespace RalmeLin.Droid
 {
     public partial class Resource

@@ -1,4 +1,4 @@
-// The class generated from Resx/AppResources.resx (the English texts ResourceLoader falls back to).
+// Written as the resx tool would generate it for Resx/AppResources.resx (the English texts ResourceLoader falls back to).
 using System.Resources;
 
 namespace RalmeLin.Resx
