@@ -29,7 +29,6 @@ namespace Xamarin.Forms
 #pragma warning disable CS0618
             Context = activity;
 #pragma warning restore CS0618
-            global::Android.App.Application.SynchronizationContext = UiThread.Context;
             Device.PlatformServices = new PlatformServices(activity.GetType().Assembly);
             Device.Info = new ScreenInfo(activity.Resources.DisplayMetrics);
             Device.SetIdiom(TargetIdiom.Phone);
