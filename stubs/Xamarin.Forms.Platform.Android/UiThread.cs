@@ -18,10 +18,8 @@ namespace Xamarin.Forms.Platform.Android
         static readonly Stopwatch clock = Stopwatch.StartNew();
         static readonly Thread thread;
         static bool busy;
-        static int operations;
-
         // async void methods started on the UI thread (event handlers) that have not finished yet.
-        public static int PendingOperations => Volatile.Read(ref operations);
+        static int operations;
 
         public static SynchronizationContext Context { get; } = new UiSynchronizationContext();
         public static bool IsCurrent => Thread.CurrentThread == thread;
