@@ -22,7 +22,6 @@ namespace Xamarin.Forms
     {
         [Obsolete("Context is obsolete as of version 2.5. Please use a local context instead.")]
         public static global::Android.Content.Context Context { get; private set; }
-        public static bool IsInitialized { get; private set; }
 
         public static void Init(global::Android.Content.Context activity, global::Android.OS.Bundle bundle)
         {
@@ -35,7 +34,6 @@ namespace Xamarin.Forms
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
             DependencyService.Register<IDeserializer, PropertiesDeserializer>();
             Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
-            IsInitialized = true;
         }
     }
 }
