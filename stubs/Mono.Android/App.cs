@@ -50,9 +50,6 @@ namespace Android.App
         public void PerformCreate(Bundle savedInstanceState) => OnCreate(savedInstanceState);
         public void PerformStart() => OnStart();
         public void PerformResume() => OnResume();
-        public void PerformPause() => OnPause();
-        public void PerformStop() => OnStop();
-        public void PerformDestroy() => OnDestroy();
         public void PerformActivityResult(int requestCode, Result resultCode, Intent data) { PendingRequestCode = null; OnActivityResult(requestCode, resultCode, data); }
 
         // The request code of the activity last started for a result and not yet answered (the host answers it).
@@ -61,8 +58,6 @@ namespace Android.App
         protected virtual void OnCreate(Bundle savedInstanceState) => DeviceHost.Log("ACTIVITY " + GetType().Name + " created");
         protected virtual void OnStart() { }
         protected virtual void OnResume() { }
-        protected virtual void OnPause() { }
-        protected virtual void OnStop() { }
         protected virtual void OnDestroy() => DeviceHost.Log("ACTIVITY " + GetType().Name + " destroyed");
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
         public virtual void OnBackPressed() => Finish();

@@ -18,7 +18,7 @@ namespace Xamarin.Forms.Platform.Android
     public class FormsAppCompatActivity : global::Android.App.Activity
     {
         Application application;
-        bool started, resumed;
+        bool resumed;
         Page shown;
 
         public static int TabLayoutResource { get; set; }
@@ -53,25 +53,10 @@ namespace Xamarin.Forms.Platform.Android
             ShowPage();
         }
 
-        protected override void OnPause()
-        {
-            base.OnPause();
-            resumed = false;
-            ShowPage();
-        }
-
         protected override void OnStart()
         {
             base.OnStart();
-            if (started) application?.SendResume();
-            else application?.SendStart();
-            started = true;
-        }
-
-        protected override void OnStop()
-        {
-            base.OnStop();
-            application?.SendSleep();
+            application?.SendStart();
         }
 
         public override void OnBackPressed()
