@@ -68,41 +68,20 @@ namespace Xamarin.Forms.Platform.Android
         }
     }
 
-    public class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element
-    {
-        public ElementChangedEventArgs(TElement oldElement, TElement newElement) { OldElement = oldElement; NewElement = newElement; }
-        public TElement OldElement { get; }
-        public TElement NewElement { get; }
-    }
+    public class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element { }
 
+    // The host shows the Forms pages itself and attaches no renderer, so Element and Control stay null.
     public abstract class ViewRenderer<TView, TNativeView> : global::Android.Views.ViewGroup
         where TView : View where TNativeView : global::Android.Views.View
     {
-        protected ViewRenderer(global::Android.Content.Context context) : base(context) { Context = context; }
-        protected global::Android.Content.Context Context { get; }
-        public TView Element { get; private set; }
-        public TNativeView Control { get; private set; }
-
-        protected void SetNativeControl(TNativeView control) => Control = control;
-
-        public void SetElement(TView element)
-        {
-            var old = Element;
-            Element = element;
-            OnElementChanged(new ElementChangedEventArgs<TView>(old, element));
-        }
-
+        protected ViewRenderer(global::Android.Content.Context context) : base(context) { }
+        public TView Element { get; }
+        public TNativeView Control { get; }
         protected virtual void OnElementChanged(ElementChangedEventArgs<TView> e) { }
     }
 
     public class ButtonRenderer : ViewRenderer<Button, global::Android.Widget.Button>
     {
         public ButtonRenderer(global::Android.Content.Context context) : base(context) { }
-
-        protected override void OnElementChanged(ElementChangedEventArgs<Button> e)
-        {
-            if (e.NewElement != null && Control == null) SetNativeControl(new global::Android.Widget.Button(Context));
-            base.OnElementChanged(e);
-        }
     }
 }
