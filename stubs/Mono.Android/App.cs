@@ -37,7 +37,7 @@ namespace Android.App
         public ScreenOrientation ScreenOrientation { get; set; }
     }
 
-    public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
+    public enum Result { Canceled = 0, Ok = -1 }
 
     public class Activity : Context
     {
@@ -88,9 +88,8 @@ namespace Android.App
     {
         internal string title, message;
         internal readonly List<string> buttons = new List<string>();
-        public bool IsShowing { get; private set; }
-        public void Show() { IsShowing = true; DeviceHost.Log("DIALOG " + title + ": " + message + (buttons.Count > 0 ? " [" + string.Join("] [", buttons) + "]" : "")); }
-        public void Dismiss() { IsShowing = false; DeviceHost.Log("DIALOG dismissed " + title); }
+        public void Show() { DeviceHost.Log("DIALOG " + title + ": " + message + (buttons.Count > 0 ? " [" + string.Join("] [", buttons) + "]" : "")); }
+        public void Dismiss() { DeviceHost.Log("DIALOG dismissed " + title); }
         public void SetCanceledOnTouchOutside(bool cancel) { }
     }
 
@@ -283,7 +282,7 @@ namespace Android.Content
 namespace Android.Content.PM
 {
     [Flags] public enum ConfigChanges { Orientation = 128, ScreenSize = 1024 }
-    public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1 }
+    public enum ScreenOrientation { Portrait = 1 }
     public enum Permission { Denied = -1, Granted = 0 }
     [Flags] public enum PackageInfoFlags { }
 

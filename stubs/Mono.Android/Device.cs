@@ -28,7 +28,7 @@ namespace Android
 
 namespace Android.OS
 {
-    public enum BuildVersionCodes { M = 23, N = 24, O = 26, P = 28, Q = 29, R = 30 }
+    public enum BuildVersionCodes { N = 24, O = 26, P = 28 }
 
     public static class Build
     {
@@ -150,9 +150,6 @@ namespace Android.Util
     public static class Log
     {
         static int Write(char level, string tag, string msg) { DeviceHost.Log("LOG " + level + "/" + tag + ": " + msg); return 0; }
-        public static int Debug(string tag, string msg) => Write('D', tag, msg);
-        public static int Info(string tag, string msg) => Write('I', tag, msg);
-        public static int Warn(string tag, string msg) => Write('W', tag, msg);
         public static int Error(string tag, string msg) => Write('E', tag, msg);
     }
 }

@@ -131,7 +131,6 @@ namespace Java.IO
     {
         public File(string pathname) { AbsolutePath = System.IO.Path.GetFullPath(pathname); }
         public string AbsolutePath { get; }
-        public string Path => AbsolutePath;
         public bool Exists() => System.IO.File.Exists(AbsolutePath) || System.IO.Directory.Exists(AbsolutePath);
 
         public bool Delete()

@@ -7,12 +7,12 @@ using Android.Runtime;
 
 namespace Android.Views
 {
-    [Flags] public enum SystemUiFlags { Visible = 0, HideNavigation = 2, Fullscreen = 4, LayoutHideNavigation = 512, LayoutFullscreen = 1024, ImmersiveSticky = 4096, LightStatusBar = 8192 }
+    [Flags] public enum SystemUiFlags { HideNavigation = 2, Fullscreen = 4, LayoutHideNavigation = 512, LayoutFullscreen = 1024, ImmersiveSticky = 4096 }
     [Flags] public enum GravityFlags { FillHorizontal = 7, CenterVertical = 16 }
-    public enum TextAlignment { Inherit = 0, Gravity = 1, TextStart = 2, TextEnd = 3, Center = 4, ViewStart = 5, ViewEnd = 6 }
-    public enum LayoutInDisplayCutoutMode { Default = 0, ShortEdges = 1, Never = 2 }
+    public enum TextAlignment { Center = 4, ViewStart = 5 }
+    public enum LayoutInDisplayCutoutMode { ShortEdges = 1 }
 
-    [Flags] public enum StatusBarVisibility { Visible = 0, LightStatusBar = 8192 }
+    [Flags] public enum StatusBarVisibility { LightStatusBar = 8192 }
 
     public class KeyEvent : Java.Lang.Object { }
 
@@ -50,11 +50,6 @@ namespace Android.Views
         {
             public const int MatchParent = -1, WrapContent = -2;
             public LayoutParams(int width, int height) { }
-        }
-
-        public class MarginLayoutParams : LayoutParams
-        {
-            public MarginLayoutParams(int width, int height) : base(width, height) { }
         }
     }
 
@@ -132,7 +127,7 @@ namespace Android.Widget
     {
         public LinearLayout(Context context) : base(context) { }
 
-        public new class LayoutParams : MarginLayoutParams
+        public new class LayoutParams : ViewGroup.LayoutParams
         {
             public LayoutParams(int width, int height) : base(width, height) { }
         }
@@ -142,7 +137,7 @@ namespace Android.Widget
     {
         public RelativeLayout(Context context) : base(context) { }
 
-        public new class LayoutParams : MarginLayoutParams
+        public new class LayoutParams : ViewGroup.LayoutParams
         {
             public LayoutParams(int width, int height) : base(width, height) { }
             public void AddRule(LayoutRules verb) { }
