@@ -8,12 +8,11 @@ using Shiny.BluetoothLE;
 
 namespace Shiny
 {
-    public enum AccessState { Unknown, NotSupported, NotSetup, Disabled, Restricted, Denied, Available }
+    public enum AccessState { Disabled, Available }
 
     public static class ShinyHost
     {
         static readonly Dictionary<Type, object> services = new Dictionary<Type, object> { [typeof(IBleManager)] = new DeviceBleManager() };
-        public static void Register<T>(T service) => services[typeof(T)] = service;
         public static T Resolve<T>() => services.TryGetValue(typeof(T), out var service) ? (T)service : default;
     }
 }

@@ -3,7 +3,7 @@ using System;
 
 namespace Xamarin.Essentials
 {
-    public enum NetworkAccess { Unknown, None, Local, ConstrainedInternet, Internet }
+    public enum NetworkAccess { Internet }
 
     public static class Connectivity
     {
