@@ -24,7 +24,7 @@ namespace RalmeLin.Host
 {
     public class Screen
     {
-        public static TimeSpan IdleTimeout { get; set; } = TimeSpan.FromSeconds(5);
+        static readonly TimeSpan IdleTimeout = TimeSpan.FromSeconds(5);
 
         readonly Dictionary<Element, string> names = new Dictionary<Element, string>();
         readonly List<(Page page, string text)> trail = new List<(Page, string)>();
