@@ -18,12 +18,7 @@ namespace Android.App
         // The UI ("main") thread's context; set by the Forms platform stand-in's dispatcher.
         public static SynchronizationContext SynchronizationContext { get; set; }
 
-        internal static void Post(Action action)
-        {
-            var sc = SynchronizationContext;
-            if (sc == null) action();
-            else sc.Post(_ => action(), null);
-        }
+        internal static void Post(Action action) => SynchronizationContext.Post(_ => action(), null);
     }
 
     [AttributeUsage(AttributeTargets.Class)]
