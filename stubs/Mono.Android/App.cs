@@ -18,12 +18,7 @@ namespace Android.App
         // The UI ("main") thread's context; set by the Forms platform stand-in's dispatcher.
         public static SynchronizationContext SynchronizationContext { get; set; }
 
-        internal static void Post(Action action)
-        {
-            var sc = SynchronizationContext;
-            if (sc == null) action();
-            else sc.Post(_ => action(), null);
-        }
+        internal static void Post(Action action) => SynchronizationContext.Post(_ => action(), null);
     }
 
     [AttributeUsage(AttributeTargets.Class)]
@@ -37,7 +32,7 @@ namespace Android.App
         public ScreenOrientation ScreenOrientation { get; set; }
     }
 
-    public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
+    public enum Result { Canceled = 0, Ok = -1 }
 
     public class Activity : Context
     {
@@ -50,9 +45,6 @@ namespace Android.App
         public void PerformCreate(Bundle savedInstanceState) => OnCreate(savedInstanceState);
         public void PerformStart() => OnStart();
         public void PerformResume() => OnResume();
-        public void PerformPause() => OnPause();
-        public void PerformStop() => OnStop();
-        public void PerformDestroy() => OnDestroy();
         public void PerformActivityResult(int requestCode, Result resultCode, Intent data) { PendingRequestCode = null; OnActivityResult(requestCode, resultCode, data); }
 
         // The request code of the activity last started for a result and not yet answered (the host answers it).
@@ -61,8 +53,6 @@ namespace Android.App
         protected virtual void OnCreate(Bundle savedInstanceState) => DeviceHost.Log("ACTIVITY " + GetType().Name + " created");
         protected virtual void OnStart() { }
         protected virtual void OnResume() { }
-        protected virtual void OnPause() { }
-        protected virtual void OnStop() { }
         protected virtual void OnDestroy() => DeviceHost.Log("ACTIVITY " + GetType().Name + " destroyed");
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
         public virtual void OnBackPressed() => Finish();
@@ -93,9 +83,8 @@ namespace Android.App
     {
         internal string title, message;
         internal readonly List<string> buttons = new List<string>();
-        public bool IsShowing { get; private set; }
-        public void Show() { IsShowing = true; DeviceHost.Log("DIALOG " + title + ": " + message + (buttons.Count > 0 ? " [" + string.Join("] [", buttons) + "]" : "")); }
-        public void Dismiss() { IsShowing = false; DeviceHost.Log("DIALOG dismissed " + title); }
+        public void Show() { DeviceHost.Log("DIALOG " + title + ": " + message + (buttons.Count > 0 ? " [" + string.Join("] [", buttons) + "]" : "")); }
+        public void Dismiss() { DeviceHost.Log("DIALOG dismissed " + title); }
         public void SetCanceledOnTouchOutside(bool cancel) { }
     }
 
@@ -288,7 +277,7 @@ namespace Android.Content
 namespace Android.Content.PM
 {
     [Flags] public enum ConfigChanges { Orientation = 128, ScreenSize = 1024 }
-    public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1 }
+    public enum ScreenOrientation { Portrait = 1 }
     public enum Permission { Denied = -1, Granted = 0 }
     [Flags] public enum PackageInfoFlags { }
 

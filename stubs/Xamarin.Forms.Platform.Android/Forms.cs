@@ -22,21 +22,18 @@ namespace Xamarin.Forms
     {
         [Obsolete("Context is obsolete as of version 2.5. Please use a local context instead.")]
         public static global::Android.Content.Context Context { get; private set; }
-        public static bool IsInitialized { get; private set; }
 
         public static void Init(global::Android.Content.Context activity, global::Android.OS.Bundle bundle)
         {
 #pragma warning disable CS0618
             Context = activity;
 #pragma warning restore CS0618
-            global::Android.App.Application.SynchronizationContext = UiThread.Context;
             Device.PlatformServices = new PlatformServices(activity.GetType().Assembly);
             Device.Info = new ScreenInfo(activity.Resources.DisplayMetrics);
             Device.SetIdiom(TargetIdiom.Phone);
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
             DependencyService.Register<IDeserializer, PropertiesDeserializer>();
             Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
-            IsInitialized = true;
         }
     }
 }
