@@ -181,23 +181,24 @@ namespace RalmeLin.Tests
         }
 
         // Rule: a penalty that can't be paid: status 2 stops at PenaltyDetailPage; one voided (10) or paid (13) meanwhile is
-        // refused by get-payment-data with its message.
+        // refused by get-payment-data with its message. (The detail page starts get-payment-data before it is pushed, so
+        // where the app lands after the message depends on timing: each case starts anew.)
         [Fact]
         public void UnpayablePenaltiesShowTheirMessages()
         {
-            using var run = new AppRun(logIn: true);
-            run.Do("tap StackPenalty", "row 2", "tap BtnPayCompound");
-            Assert.Contains("lblAlertContent: " + T("msg_out_of_availability"), run.Shown);
-            var penalty = run.Server.Store.D.penalties.Single(p => p.id == 201);
-            run.Do("tap LeftAlertButton", "back", "row 1");
-            penalty.status = 2;
-            run.Do("tap BtnPayCompound", "tap imgOnlinePayment");
-            Assert.Contains("lblAlertContent: " + T("msg_out_of_availability"), run.Shown);
-            penalty.status = 0;
-            run.Do("tap LeftAlertButton", "row 1");
-            penalty.status = 1;
-            run.Do("tap BtnPayCompound", "tap imgOnlinePayment");
-            Assert.Contains("lblAlertContent: " + T("msg_payment_completed"), run.Shown);
+            using (var run = new AppRun(logIn: true))
+            {
+                run.Do("tap StackPenalty", "row 2", "tap BtnPayCompound");
+                Assert.Contains("lblAlertContent: " + T("msg_out_of_availability"), run.Shown);
+            }
+            foreach (var (status, message) in new[] { (2, "msg_out_of_availability"), (1, "msg_payment_completed") })
+            {
+                using var run = new AppRun(logIn: true);
+                run.Do("tap StackPenalty", "row 1");
+                run.Server.Store.D.penalties.Single(p => p.id == 201).status = status;
+                run.Do("tap BtnPayCompound", "tap imgOnlinePayment");
+                Assert.Contains("lblAlertContent: " + T(message), run.Shown);
+            }
         }
     }
 }
