@@ -1,13 +1,13 @@
 #!/usr/bin/env bash
 # Stands in for switching on the terminal: builds once, starts the backend stand-in (stubs/Server) on a free
 # loopback port, points the app at it and runs the host (Android's launcher and screen), stdin passed through.
-# Usage: bash stubs/start.sh [< commands.txt]
+# Usage: bash stubs/start.sh [server options, e.g. --data my-seed.json] [< commands.txt]
 set -e
 root="$(cd "$(dirname "$0")/.." && pwd)"
 dotnet build "$root/stubs/Host/Host.csproj" -v q -nologo >&2
 dotnet build "$root/stubs/Server/Server.csproj" -v q -nologo >&2
 port=$(python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])')
-dotnet "$root/stubs/Server/bin/Debug/net10.0/Server.dll" --port "$port" >&2 &
+dotnet "$root/stubs/Server/bin/Debug/net10.0/Server.dll" --port "$port" "$@" >&2 &
 server=$!
 trap 'kill $server 2>/dev/null' EXIT
 until curl -s -o /dev/null "http://127.0.0.1:$port/version-control.json"; do

@@ -278,10 +278,10 @@ namespace RalmeLin
             {
                 int baseVersion = int.Parse(Application.Current.Properties["baseVersion"]?.ToString());
                 // Optional update is offered only when a newer max code exists and the stored
-                // baseVersion is above that max code. Example: installed 10, max 12, baseVersion
-                // 13 shows the prompt; after it closes baseVersion becomes 12 and the prompt stops
+                // baseVersion is below that max code. Example: installed 10, max 12, baseVersion
+                // 1 shows the prompt; after it closes baseVersion becomes 12 and the prompt stops
                 // for that max code.
-                if (Int32.Parse(appVC.android_max_code) > Int32.Parse(currentApkVersionCode) && baseVersion > Int32.Parse(appVC.android_max_code))
+                if (Int32.Parse(appVC.android_max_code) > Int32.Parse(currentApkVersionCode) && baseVersion < Int32.Parse(appVC.android_max_code))
                 {
                     //Optional Update
                     ShowOptionalUpdateAlert(appVC);

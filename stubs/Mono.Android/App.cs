@@ -1,5 +1,5 @@
 // Stands in for Mono.Android's Android.App and Android.Content: the activity, the app context, intents
-// (logged, they go nowhere), broadcasts, dialogs and system services of the device.
+// (logged, they go nowhere), broadcasts, dialogs and system services of the device (downloads are fetched).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -127,21 +127,39 @@ namespace Android.App
         public class Request : Java.Lang.Object
         {
             internal readonly List<string> parts = new List<string>();
+            internal string destination;
             public Request(Android.Net.Uri uri) { parts.Add(uri.ToString()); }
             Request Add(string part) { parts.Add(part); return this; }
             public Request SetAllowedNetworkTypes(DownloadNetwork flags) => this;
             public Request SetDescription(string description) => Add("description=" + description);
             public Request SetTitle(string title) => Add("title=" + title);
-            public Request SetDestinationInExternalPublicDir(string dirType, string subPath) => Add("to=" + dirType + "/" + subPath);
-            public Request SetDestinationUri(Android.Net.Uri uri) => Add("to=" + uri);
+            public Request SetDestinationInExternalPublicDir(string dirType, string subPath)
+            {
+                destination = System.IO.Path.Combine(Android.OS.Environment.GetExternalStoragePublicDirectory(dirType).AbsolutePath, subPath);
+                return Add("to=" + dirType + "/" + subPath);
+            }
+            public Request SetDestinationUri(Android.Net.Uri uri) { destination = new System.Uri(uri.ToString()).LocalPath; return Add("to=" + uri); }
             public Request SetMimeType(string mimeType) => Add("type=" + mimeType);
             public Request SetNotificationVisibility(DownloadVisibility visibility) => this;
         }
 
+        // As Android's download service: fetches the URL into the request's file in the background, then broadcasts
+        // ActionDownloadComplete (also when the download failed) to the receivers registered for it.
         public long Enqueue(Request request)
         {
             DeviceHost.Log("DOWNLOAD " + string.Join(" ", request.parts));
-            return Interlocked.Increment(ref lastId);
+            var id = Interlocked.Increment(ref lastId);
+            System.Threading.Tasks.Task.Run(async () =>
+            {
+                try
+                {
+                    using (var http = new System.Net.Http.HttpClient())
+                        System.IO.File.WriteAllBytes(request.destination, await http.GetByteArrayAsync(request.parts[0]));
+                }
+                catch (Exception e) { DeviceHost.Log("DOWNLOAD failed " + request.parts[0] + ": " + e.Message); }
+                Android.App.Application.Context.SendBroadcast(new Intent(ActionDownloadComplete));
+            });
+            return id;
         }
     }
 }

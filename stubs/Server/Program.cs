@@ -142,6 +142,8 @@ namespace RalmeLin.Stubs.Server
                 lock (st.Gate) text = st.D.versionControl?.ToJsonString() ?? "{}";
                 return Results.Text(text.Replace("{base}", Base(c)), "application/json");
             });
+            // The version file's apk_link: a blank placeholder for the new APK.
+            app.MapGet("/apk/{file}", () => Results.Bytes(Array.Empty<byte>(), "application/vnd.android.package-archive"));
             app.MapPost("/payment/gateway", async (HttpContext c) =>
             {
                 var raw = await new StreamReader(c.Request.Body).ReadToEndAsync();

@@ -100,7 +100,7 @@ namespace RalmeLin.Stubs.Server
         // ---- officers and devices ----
         public Answer RegisterDevice(string mobileId)
         {
-            if (!D.devices.Contains(mobileId)) D.devices.Add(mobileId);
+            if (!D.devices.Contains(mobileId)) return new(1, "device not registered");
             return new(0, "device registered", new { mobileId });
         }
 

@@ -38,6 +38,8 @@ namespace RalmeLin.Tests
             foreach (var t in Assembly.Load("RalmeLin.Droid").GetTypes())
                 foreach (var f in t.GetFields(BindingFlags.Static | BindingFlags.NonPublic))
                     if (f.FieldType == t && !f.IsInitOnly) f.SetValue(null, null);
+            if (Xamarin.Forms.Application.Current != null)
+                RalmeLin.CommonService.systemInfo = (RalmeLin.SystemService.ISystemInfo)Activator.CreateInstance(RalmeLin.CommonService.systemInfo.GetType(), true);
             if (deviceProperties != null)
             {
                 Directory.CreateDirectory(DataDir);

@@ -28,6 +28,18 @@ namespace RalmeLin.Tests
             Assert.Contains("== HomePage", run.Shown);
         }
 
+        // J1: a device the server doesn't hold stays on MobileIDPage, retrying every 10 s; once registered there, it goes on.
+        [Fact]
+        public void UnregisteredDeviceWaitsOnMobileIdPage()
+        {
+            using var run = new AppRun(deviceProperties: "android_id=5550001234\n");
+            var id = System.Text.RegularExpressions.Regex.Match(run.Shown, "txtMobileID: (\\d+)").Groups[1].Value;
+            Assert.DoesNotContain("== WelcomePage", run.Shown);
+            Assert.DoesNotContain(id, run.Server.Store.D.devices);
+            lock (run.Server.Store.Gate) run.Server.Store.D.devices.Add(id);
+            Assert.Contains("== WelcomePage", run.Do("wait 6"));
+        }
+
         // The program started again on the same device (data folder), as a new process: the app's per-process flags reset.
         static string Restart()
         {
@@ -162,9 +174,11 @@ namespace RalmeLin.Tests
                 var shown = Restart();
                 Assert.Contains("lblAlertHeader: New Version Available", shown);
                 Assert.DoesNotContain("CloseButton", shown);
+                Assert.Contains("New Version Available", run.Do("back"));
                 run.Do("tap Update Now");
                 Assert.Contains("DOWNLOAD " + run.Server.BaseUrl + "/apk/officer.apk", run.Screen.Log());
-                Assert.Contains("New Version Available", run.Do("back"));
+                run.Until(() => run.Screen.Activity.IsFinishing);
+                Assert.Matches("INTENT \\{action=android.intent.action.VIEW data=content://.*/Officer.apk type=application/vnd.android.package-archive", File.ReadAllText(Path.Combine(run.DataDir, "device.log")));
                 UiThread.Invoke(() => PopupNavigation.Instance.PopAllAsync());
                 vc["android_min_code"] = "1";
                 vc["android_obsolete_code"] = new JsonArray("1");
@@ -174,6 +188,18 @@ namespace RalmeLin.Tests
             {
                 UiThread.Invoke(() => PopupNavigation.Instance.PopAllAsync());
             }
+        }
+
+        // J5: a max code above the app's offers the update once; after "Later" it isn't offered again for that code.
+        [Fact]
+        public void NewerVersionOffersUpdateOnce()
+        {
+            using var run = new AppRun();
+            run.Server.Store.D.versionControl["android_max_code"] = "2";
+            Assert.Contains("lblAlertHeader: Updates Available", Restart());
+            run.Do("tap Later");
+            run.Until(() => (string)Saved(run)["baseVersion"] == "2");
+            Assert.DoesNotContain("== popup", Restart());
         }
 
         // J6: scanning a ticket or summons QR opens its record: parked car, checked-out car, active and settled penalty.
