@@ -1,4 +1,4 @@
-// Stand-in for the company's backend server (the routes of TTHttpURL that the app reaches), its S3 storage
+// Stand-in for the company's backend server (the routes of TTHttpURL that the app reaches), its CDN (language files), its S3 storage
 // (penalty photos, lot logos; path-style), the version-control file and the payment gateway page (a billing
 // service: it only ever answers unpaid/pending; a test marks a payment paid via POST /test/payments/{ref}/paid).
 // Run: dotnet run --project stubs/Server -- --port 5080 [--data seed.json]; in-process: BackendServer.Start(0).
@@ -141,6 +141,11 @@ namespace RalmeLin.Stubs.Server
                 string text;
                 lock (st.Gate) text = st.D.versionControl?.ToJsonString() ?? "{}";
                 return Results.Text(text.Replace("{base}", Base(c)), "application/json");
+            });
+            app.MapGet("/parking/language/{version}/lang-{code}.json", (string version, string code) =>
+            {
+                lock (st.Gate) return version == st.D.versionControl?["language"]?.ToString() && st.D.languages.TryGetValue(code, out var texts)
+                    ? Results.Text(texts.ToJsonString(), "application/json") : Results.NotFound();
             });
             app.MapPost("/payment/gateway", async (HttpContext c) =>
             {

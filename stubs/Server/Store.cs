@@ -47,6 +47,7 @@ namespace RalmeLin.Stubs.Server
         public List<ValetEntry> valetEntries = new(); public List<Penalty> penalties = new(); public List<Invoice> invoices = new();
         public List<Payment> payments = new(); public List<Transaction> transactions = new();
         public List<string> buckets = new(); public List<SeedObject> objects = new(); public JsonObject versionControl;
+        public Dictionary<string, JsonArray> languages = new();
     }
 
     /// <summary>Result of a store operation: code 0 = success, else the app's HttpResultCode.</summary>

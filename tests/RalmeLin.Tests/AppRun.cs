@@ -22,7 +22,7 @@ namespace RalmeLin.Tests
         public string DataDir { get; } = Path.Combine(Path.GetTempPath(), "ralmelin-test-" + Guid.NewGuid().ToString("N"));
         public string Shown { get; private set; }
 
-        // The app reads its S3 endpoint once per process (TTHttp.S3_URL, the S3 client), so each run's server takes the first one's port.
+        // The app reads its S3 endpoint and CDN once per process (TTHttp.S3_URL, the S3 client, LanguageHelper.CDNLink), so each run's server takes the first one's port.
         static int port;
 
         // deviceProperties: the device's facts (device.properties lines, e.g. "manufacturer=SUNMI"), written before the start.
@@ -32,12 +32,14 @@ namespace RalmeLin.Tests
             port = new Uri(Server.BaseUrl).Port;
             Environment.SetEnvironmentVariable("RALMELIN_SERVICE_URL", Server.BaseUrl);
             Environment.SetEnvironmentVariable("RALMELIN_S3_URL", Server.BaseUrl);
+            Environment.SetEnvironmentVariable("RALMELIN_CDN_URL", Server.BaseUrl);
             Environment.SetEnvironmentVariable("RALMELIN_DATA_DIR", DataDir);
-            // A run is a fresh start of the app's process: no popup left up, the head's device helpers made anew.
+            // A run is a fresh start of the app's process: no popup left up, the head's device helpers and the downloaded texts made anew.
             UiThread.Invoke(() => PopupNavigation.Instance.PopAllAsync(false));
             foreach (var t in Assembly.Load("RalmeLin.Droid").GetTypes())
                 foreach (var f in t.GetFields(BindingFlags.Static | BindingFlags.NonPublic))
                     if (f.FieldType == t && !f.IsInitOnly) f.SetValue(null, null);
+            typeof(RalmeLin.General.LanguageHelper).GetField("_instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             if (deviceProperties != null)
             {
                 Directory.CreateDirectory(DataDir);

@@ -28,6 +28,16 @@ namespace RalmeLin.Tests
             Assert.Contains("== HomePage", run.Shown);
         }
 
+        // J1: after login the texts of the officer's language come from the downloaded language file (officer2: Malay).
+        [Fact]
+        public void LoginLoadsOfficersLanguage()
+        {
+            using var run = new AppRun();
+            run.Do("tap BtnLogin", "type EntryUsernameStack officer2", "type EntryPasswordStack Pass@456", "tap BtnLogin");
+            run.Until(() => run.Shown.Contains("lblPageTitle: Utama"));
+            Assert.Contains("lblPageTitle: Letak Kereta Valet", run.Do("tap StackValet"));
+        }
+
         // The program started again on the same device (data folder), as a new process: the app's per-process flags reset.
         static string Restart()
         {

@@ -14,7 +14,7 @@ namespace RalmeLin.General
         /// <summary>
         /// {version} and {LanguageCode} are replaced as literal text in GetCDNLink.
         /// </summary>
-        private const string CDNLink = "https://cdn.example/parking/language/{version}/lang-{LanguageCode}.json";
+        private static readonly string CDNLink = (Environment.GetEnvironmentVariable("RALMELIN_CDN_URL") ?? "https://cdn.example") + "/parking/language/{version}/lang-{LanguageCode}.json";
 
         /// <summary>
         /// Stays null until a download or a disk load succeeds. Its presence decides whether
