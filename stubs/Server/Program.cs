@@ -1,4 +1,4 @@
-// Stand-in for the company's backend server (the routes of TTHttpURL that the app reaches), its S3 storage
+// Stand-in for the company's backend server (the routes of TTHttpURL that the app reaches), its CDN (language files), its S3 storage
 // (penalty photos, lot logos; path-style), the version-control file and the payment gateway page (a billing
 // service: it only ever answers unpaid/pending; a test marks a payment paid via POST /test/payments/{ref}/paid).
 // Run: dotnet run --project stubs/Server -- --port 5080 [--data seed.json]; in-process: BackendServer.Start(0).
@@ -144,6 +144,11 @@ namespace RalmeLin.Stubs.Server
             });
             // The version file's apk_link: a blank placeholder for the new APK.
             app.MapGet("/apk/{file}", () => Results.Bytes(Array.Empty<byte>(), "application/vnd.android.package-archive"));
+            app.MapGet("/parking/language/{version}/lang-{code}.json", (string version, string code) =>
+            {
+                lock (st.Gate) return version == st.D.versionControl?["language"]?.ToString() && st.D.languages.TryGetValue(code, out var texts)
+                    ? Results.Text(texts.ToJsonString(), "application/json") : Results.NotFound();
+            });
             app.MapPost("/payment/gateway", async (HttpContext c) =>
             {
                 var raw = await new StreamReader(c.Request.Body).ReadToEndAsync();
