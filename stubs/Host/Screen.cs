@@ -1,5 +1,6 @@
 // Stands in for Android's launcher and screen: starts the head's MainLauncher activity as Android does, then
-// is the screen: renders the current page and popups as text and plays a person's taps, typing and keys.
+// is the screen: renders the current page and popups as text and plays a person's taps, typing and keys;
+// it also plays the Sunmi payment app, a billing service that answers unpaid.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -42,6 +43,7 @@ namespace RalmeLin.Host
         public static Screen Start()
         {
             Net.Watch();
+            Android.Content.Context.OutsideApps = PaymentApp;
             var screen = new Screen { logMark = LogLength() };
             var type = Assembly.Load("RalmeLin.Droid").GetTypes().First(t => typeof(Activity).IsAssignableFrom(t)
                 && t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
@@ -336,6 +338,13 @@ namespace RalmeLin.Host
             if (!File.Exists(file)) throw new Miss("no file " + file);
             var code = Activity.PendingRequestCode ?? throw new Miss("no pick is pending");
             Activity.PerformActivityResult(code, Android.App.Result.Ok, new Android.Content.Intent().SetData(Android.Net.Uri.FromFile(new Java.IO.File(file))));
+        }
+
+        // The Sunmi payment app's answer to a payment intent: its result broadcast, not paid (resultCode -1).
+        static void PaymentApp(Android.Content.Intent intent)
+        {
+            var result = intent.Action == "com.pos.router.payment.ACTION_PAY" ? "com.pos.router.payment.ACTION_RESULT" : intent.Action == "sunmi.payment.L3" ? "sunmi.payment.L3.RESULT" : null;
+            if (result != null) Android.App.Application.Context.SendBroadcast(new Android.Content.Intent(result).PutExtra("resultCode", -1));
         }
 
         // The top web view as a browser runs it: "web" loads its page (an HTML source submits its form on load), "web ID"

@@ -1,5 +1,5 @@
 // Stands in for Mono.Android's Android.App and Android.Content: the activity, the app context, intents
-// (logged, they go nowhere), broadcasts, dialogs and system services of the device.
+// (logged and handed to the outside apps the host plays), broadcasts, dialogs and system services of the device.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -183,7 +183,10 @@ namespace Android.Content
             }
         }
 
-        public void StartActivity(Intent intent) => DeviceHost.Log("INTENT " + intent);
+        // The outside apps the host plays (e.g. the payment app): each started intent is handed to them.
+        public static Action<Intent> OutsideApps;
+
+        public void StartActivity(Intent intent) { DeviceHost.Log("INTENT " + intent); OutsideApps?.Invoke(intent); }
 
         public Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)
         {

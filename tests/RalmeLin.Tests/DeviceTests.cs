@@ -72,7 +72,18 @@ namespace RalmeLin.Tests
         static void CheckOutBySunmi(AppRun run, int method) =>
             run.Do("tap StackValet", "row 2", "tap BtnCheckOut", "tap BtnProceed", "tap imgCardPayment", "row " + method);
 
-        // The outside payment app answers with a broadcast, as the Sunmi payment service does.
+        // J12c: the host's payment app, a billing service, answers the card payment unpaid: nothing posted, the failure shows.
+        [Fact]
+        public void SunmiCardPaymentAnsweredUnpaidFails()
+        {
+            using var run = new AppRun(logIn: true, deviceProperties: Sunmi);
+            CheckOutBySunmi(run, 0);
+            run.Until(() => run.Shown.Contains("TTAlertBox_Dialog"));
+            Assert.Empty(run.Server.Store.D.transactions);
+            Assert.Contains("lblAlertContent: The payment was not successful. Please try again.", run.Shown);
+        }
+
+        // The test plays the payment app's answer, a broadcast as the Sunmi payment service sends (its tests set the host's app aside first).
         static void Answer(AppRun run, Intent answer, string shows)
         {
             run.Screen.Activity.SendBroadcast(answer);
@@ -84,6 +95,7 @@ namespace RalmeLin.Tests
         public void SunmiCardPaymentPostsDecodedTransactionAndShowsReceipt()
         {
             using var run = new AppRun(logIn: true, deviceProperties: Sunmi);
+            Context.OutsideApps = null;
             CheckOutBySunmi(run, 0);
             Assert.Contains("INTENT {action=com.pos.router.payment.ACTION_PAY paymentType=0 appID=\"com.ralmelin.officer\" amount=1060 transType=0}", DeviceLog(run));
             Answer(run, new Intent("com.pos.router.payment.ACTION_RESULT").PutExtra("resultCode", 0).PutExtra("answerCode", "00")
@@ -99,6 +111,7 @@ namespace RalmeLin.Tests
         public void SunmiWalletPaymentNotConfirmedFails()
         {
             using var run = new AppRun(logIn: true, deviceProperties: Sunmi);
+            Context.OutsideApps = null;
             CheckOutBySunmi(run, 1);
             Assert.Contains("INTENT {action=sunmi.payment.L3 paymentType=7", DeviceLog(run));
             Answer(run, new Intent("sunmi.payment.L3.RESULT").PutExtra("resultCode", 0).PutExtra("answerCode", "00")
