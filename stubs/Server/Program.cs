@@ -1,6 +1,6 @@
 // Stand-in for the company's backend server (the routes of TTHttpURL that the app reaches), its S3 storage
 // (penalty photos, lot logos; path-style), the version-control file and the payment gateway page (a billing
-// service: it only ever answers unpaid/pending; a test marks a payment paid via POST /test/payments/{ref}/paid).
+// service: it only ever answers unpaid/pending; only a test marks a payment paid, through the in-process Store).
 // Run: dotnet run --project stubs/Server -- --port 5080 [--data seed.json]; in-process: BackendServer.Start(0).
 using System;
 using System.Collections.Generic;
@@ -165,16 +165,6 @@ namespace RalmeLin.Stubs.Server
             app.MapGet("/payment/gateway/{reference}/done", (string reference) =>
             {
                 lock (st.Gate) return Results.Redirect($"/payment/return/{(st.FindPayment(reference)?.status == "paid" ? "success" : "fail")}?reference={WebUtility.UrlEncode(reference)}");
-            });
-            app.MapPost("/test/payments/{reference}/paid", (string reference) =>
-            {
-                lock (st.Gate)
-                {
-                    var p = st.FindPayment(reference);
-                    if (p == null) return Env(new(1, "no record found"));
-                    p.status = "paid";
-                    return Env(new(0, "payment marked paid"));
-                }
             });
 
             // ---- S3 (path-style): buckets and objects ----

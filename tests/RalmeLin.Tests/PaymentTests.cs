@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Net.Http;
 using RalmeLin.SystemService;
 using RalmeLin.Stubs.Server;
 using Xunit;
@@ -22,8 +21,10 @@ namespace RalmeLin.Tests
 
         static string LastPaymentReference(AppRun run) => run.Server.Store.D.payments.Last().reference;
 
-        static void MarkPaid(AppRun run, string reference) =>
-            new HttpClient().PostAsync(run.Server.BaseUrl + "/test/payments/" + reference + "/paid", null).GetAwaiter().GetResult().EnsureSuccessStatusCode();
+        static void MarkPaid(AppRun run, string reference)
+        {
+            lock (run.Server.Store.Gate) run.Server.Store.FindPayment(reference).status = "paid";
+        }
 
         // J12: checking out an unpaid car offers online and offline payment; offline lists the seven methods.
         [Fact]
