@@ -60,6 +60,17 @@ namespace RalmeLin.Tests
             Assert.True(Math.Abs((Store.Now(run.Server.Store.D.companies[0]) - timeIn).TotalMinutes) < 2, entry.timeIn);
         }
 
+        // J8 from a list filtered to another lot: back from the check-in the list is under "All" and holds the new car.
+        [Fact]
+        public void CheckInFromFilteredListShowsNewCarUnderAll()
+        {
+            using var run = new AppRun(logIn: true);
+            run.Do("tap StackValet", "pick PickerLocation 2", "tap RightHeaderIconGrid", "type EntVehicleRegNo WMA1234", "tap BtnSubmit", "tap LeftAlertButton");
+            var shown = run.Do("back");
+            Assert.Contains("picker PickerLocation [Parking Lot]: All", shown);
+            Assert.Contains("list lvValetParking: 5 rows\n  row 0: WMA1234", shown);
+        }
+
         // J9: a parked car's record shows the per-entry fee; its ticket prints with the record's QR.
         [Fact]
         public void ViewsRecordFeeAndPrintsTicket()

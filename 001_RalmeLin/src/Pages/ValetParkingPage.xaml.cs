@@ -239,9 +239,9 @@ namespace RalmeLin.Pages
             if (!Navigation.NavigationStack.Any(x => x.GetType() == typeof(AddNewValetParkingPage)))
             {
                 await Navigation.PushAsync(new AddNewValetParkingPage(valetLotObj.parkingLot));
-                // Resets the picker to "all" after the add page closes. OnAppearing also reloads
-                // the first page at that point.
-                PickerLocation.SelectedItem = ValetParkingLotList[0];
+                // Resets the picker and the listed lot to "all" once the add page is up. OnAppearing
+                // reloads the first page when it closes.
+                PickerLocation.SelectedItem = ValetParkingLotList[0]; sParkingLotID = 0;
             }
         }
         async void OnHistoryTapped(object sender, EventArgs e)
