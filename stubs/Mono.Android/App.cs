@@ -1,6 +1,6 @@
 // Stands in for Mono.Android's Android.App and Android.Content: the activity, the app context, intents
-// (logged and handed to the outside apps the host plays), broadcasts, dialogs and system services of the device (downloads
-// are fetched).
+// (logged and handed to the outside apps the host plays), broadcasts, dialogs and system services of the
+// device (downloads are fetched).
 using System;
 using System.Collections.Generic;
 using System.Linq;
