@@ -401,7 +401,9 @@ namespace RalmeLin.Host
             {
                 var gray = bitmap.Pixels.Select(c => (byte)((c.Red * 299 + c.Green * 587 + c.Blue * 114) / 1000)).ToArray();
                 var source = new RGBLuminanceSource(gray, bitmap.Width, bitmap.Height, RGBLuminanceSource.BitmapFormat.Gray8);
-                var result = new BarcodeReaderGeneric { Options = { TryHarder = true } }.Decode(source) ?? throw new Miss("no QR code in " + file);
+                // As the camera reads frame after frame: a clean image (e.g. one made by a test) that the finder misses is read as a pure code.
+                var result = new BarcodeReaderGeneric { Options = { TryHarder = true } }.Decode(source)
+                    ?? new BarcodeReaderGeneric { Options = { PureBarcode = true } }.Decode(source) ?? throw new Miss("no QR code in " + file);
                 UiThread.Run(() =>
                 {
                     var scanner = Views(Roots().Last().page).Select(v => v.view).OfType<ZXingScannerView>().FirstOrDefault(z => z.IsScanning && z.IsAnalyzing)
