@@ -14,8 +14,7 @@ until curl -s -o /dev/null "http://127.0.0.1:$port/version-control.json"; do
     kill -0 $server 2>/dev/null || { echo "server did not start" >&2; exit 1; }
     sleep 0.2
 done
-export RALMELIN_SERVICE_URL="http://127.0.0.1:$port" RALMELIN_S3_URL="http://127.0.0.1:$port"
-export RALMELIN_CDN_URL="http://127.0.0.1:$port"
+export RALMELIN_SERVICE_URL="http://127.0.0.1:$port" RALMELIN_S3_URL="http://127.0.0.1:$port" RALMELIN_CDN_URL="http://127.0.0.1:$port"
 export RALMELIN_DATA_DIR="${RALMELIN_DATA_DIR:-$PWD/device-data}"
 export TZ="${TZ:-Asia/Kuala_Lumpur}"   # the terminal's clock is set to the company's zone
 dotnet "$root/stubs/Host/bin/Debug/net10.0/Host.dll"

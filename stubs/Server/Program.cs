@@ -1,6 +1,7 @@
-// Stand-in for the company's backend server (the routes of TTHttpURL that the app reaches), its CDN (language files), its S3 storage
-// (penalty photos, lot logos; path-style), the version-control file and the payment gateway page (a billing
-// service: it only ever answers unpaid/pending; only a test marks a payment paid, through the in-process Store).
+// Stand-in for the company's backend server (the routes of TTHttpURL that the app reaches), its CDN (language
+// files), its S3 storage (penalty photos, lot logos; path-style), the version-control file and the payment gateway
+// page (a billing service: it only ever answers unpaid/pending; only a test marks a payment paid, through the
+// in-process Store).
 // Run: dotnet run --project stubs/Server -- --port 5080 [--data seed.json]; in-process: BackendServer.Start(0).
 using System;
 using System.Collections.Generic;
