@@ -127,7 +127,12 @@ namespace Xamarin.Forms.Platform.Android
         public Task SerializePropertiesAsync(IDictionary<string, object> properties)
         {
             var json = JsonSerializer.Serialize(properties.ToDictionary(p => p.Key, p => p.Value), new JsonSerializerOptions { WriteIndented = true });
-            lock (this) File.WriteAllText(FilePath, json);
+            // Written whole and then moved into place, so that a start (or a test) reading the file never sees it half-written.
+            lock (this)
+            {
+                File.WriteAllText(FilePath + ".tmp", json);
+                File.Move(FilePath + ".tmp", FilePath, true);
+            }
             return Task.CompletedTask;
         }
 
