@@ -94,7 +94,7 @@ namespace RalmeLin.Behaviors
                         amount = amount.Replace(".", "");
                     }
 
-                    if (amount.Substring(digit - 1, 1) != ".")
+                    if (amount.Length >= digit && amount.Substring(digit - 1, 1) != ".")
                     {
                         amount = amount.Insert(digit, ".");
                     }
