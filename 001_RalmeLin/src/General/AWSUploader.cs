@@ -79,10 +79,9 @@ namespace RalmeLin.General
         {
             if (!_IsUploading)
             {
-                _IsUploading = true;
-
                 if (S3Queues.Count > 0)
                 {
+                    _IsUploading = true;
                     currentQueue = S3Queues[0];
                     // Runs on the thread pool so the caller is not blocked.
                     Task.Run(async () => { await UploadQueuedFile(); });
@@ -130,6 +129,10 @@ namespace RalmeLin.General
                     currentQueue = S3Queues[0];
                     await UploadQueuedFile();
                 }
+                else
+                {
+                    _IsUploading = false;
+                }
             }
         }
 
@@ -150,6 +153,12 @@ namespace RalmeLin.General
                 return true;
             }
             catch (AmazonS3Exception ex)
+            {
+                Console.WriteLine($"Failed uploading to S3 Bucket");
+                Console.WriteLine(ex.StackTrace);
+                return false;
+            }
+            catch (Exception ex)
             {
                 Console.WriteLine($"Failed uploading to S3 Bucket");
                 Console.WriteLine(ex.StackTrace);
