@@ -43,6 +43,7 @@ namespace Shiny.BluetoothLE
     public interface IBleManager
     {
         AccessState Status { get; }
+        IObservable<AccessState> WhenStatusChanged();
         bool IsScanning { get; }
         IObservable<IPeripheral> ScanInterval(TimeSpan scanTime, TimeSpan pauseTime);
         IObservable<IPeripheral> ScanForUniquePeripherals();
@@ -50,16 +51,18 @@ namespace Shiny.BluetoothLE
         bool TrySetAdapterState(bool enable);
     }
 
-    // The device's BLE side from the Android stand-in's device facts: on unless bluetooth_enabled=false; a scan finds
-    // the peripherals named in ble ("Name;Name") and runs until stopped.
+    // The device's BLE side from the Android stand-in's device facts: on unless bluetooth_enabled=false or until the app
+    // switches it on; a scan finds the peripherals named in ble ("Name;Name") and runs until stopped.
     class DeviceBleManager : IBleManager
     {
         static string Prop(string key, string def) => Type.GetType("Android.Runtime.DeviceHost, Mono.Android")?.GetMethod("Prop")?.Invoke(null, new object[] { key, def }) as string ?? def;
-        public AccessState Status => Prop("bluetooth_enabled", "true") == "true" ? AccessState.Available : AccessState.Disabled;
+        bool? switchedOn;
+        public AccessState Status => (switchedOn ?? Prop("bluetooth_enabled", "true") == "true") ? AccessState.Available : AccessState.Disabled;
+        public IObservable<AccessState> WhenStatusChanged() => Observable.Defer(() => Observable.Return(Status));
         public bool IsScanning { get; private set; }
         public IObservable<IPeripheral> ScanInterval(TimeSpan scanTime, TimeSpan pauseTime) => Observable.Empty<IPeripheral>();
         public void StopScan() => IsScanning = false;
-        public bool TrySetAdapterState(bool enable) => true;
+        public bool TrySetAdapterState(bool enable) { switchedOn = enable; return true; }
 
         public IObservable<IPeripheral> ScanForUniquePeripherals() => Observable.Defer(() =>
         {

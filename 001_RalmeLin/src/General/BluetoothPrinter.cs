@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reactive.Linq;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Shiny;
@@ -35,6 +36,7 @@ namespace RalmeLin.General
         private IDisposable _scanDisposable;
         private IDisposable _connectedDisposable;
         private IDisposable _perifDisposable;
+        private CancellationTokenSource _watchdogCts;
         private IGattCharacteristic _savedCharacteristic;
 
         private IBleManager _centralManager;
@@ -94,19 +96,37 @@ namespace RalmeLin.General
             // Cleared so the printer must be found again by scanning for this job.
             _selectedPeripheral = null;
 
-            // For an unavailable status other than Disabled, nothing is scanned and the handler is
-            // not called.
+            // For an unavailable status other than Disabled, nothing is scanned and the job
+            // fails.
             if (_centralManager.Status != AccessState.Available)
             {
                 _savedCharacteristic = null;
 
                 if (_centralManager.Status == AccessState.Disabled)
                 {
-                    // Scanning starts right after the adapter switch is requested, without waiting
-                    // for the status to change.
+                    // Scanning starts once the adapter reports a status other than Disabled.
                     if (_centralManager.TrySetAdapterState(true))
                     {
-                        ScanNearbyDevices();
+                        _centralManager.WhenStatusChanged()
+                            .Where(s => s != AccessState.Disabled)
+                            .Take(1)
+                            .Subscribe(s =>
+                            {
+                                if (s == AccessState.Available)
+                                {
+                                    ScanNearbyDevices();
+                                }
+                                else
+                                {
+                                    errorType = ErrBLEPrinter.FailChangeBLEState;
+                                    Finish();
+                                }
+                            }, ex =>
+                            {
+                                Console.WriteLine(ex.Message);
+                                errorType = ErrBLEPrinter.FailChangeBLEState;
+                                Finish();
+                            });
                         return;
                     }
                     else
@@ -114,6 +134,11 @@ namespace RalmeLin.General
                         this.errorType = ErrBLEPrinter.FailChangeBLEState;
                         Finish();
                     }
+                }
+                else
+                {
+                    errorType = ErrBLEPrinter.FailDetectPrinter;
+                    Finish();
                 }
             }
             else
@@ -151,7 +176,8 @@ namespace RalmeLin.General
                         // the name and the characteristic UUID string.
                         _selectedPeripheral.CancelConnection();
                         byte[] bytelogo = CommonService.systemInfo.GetBitmapByte(strLogo);
-                        await CommonService.systemInfo.BlePrintImage(PaymentType, valetType, _selectedPeripheral.Name, bytelogo, strQrEncrypted, _savedCharacteristic.Uuid.ToString(), printText, textSetting);
+                        if (!await CommonService.systemInfo.BlePrintImage(PaymentType, valetType, _selectedPeripheral.Name, bytelogo, strQrEncrypted, _savedCharacteristic.Uuid.ToString(), printText, textSetting))
+                            errorType = ErrBLEPrinter.FailWritingChar;
                         Finish();
                     }, delegate (Exception exception)
                     {
@@ -171,12 +197,15 @@ namespace RalmeLin.General
             if (!_centralManager.IsScanning)
             {
                 // Watchdog: if the scan is still running after 5 seconds, it is stopped and Finish
-                // is called, with a failure if no printer was picked. A match stops the scan
-                // first, so the watchdog then does nothing.
+                // is called, with a failure if no printer was picked. A match cancels the
+                // watchdog, so it then does nothing.
+                _watchdogCts?.Cancel();
+                CancellationTokenSource cts = new CancellationTokenSource();
+                _watchdogCts = cts;
                 Task.Run(async () =>
                 {
                     await Task.Delay(5000);
-                    if (_centralManager.IsScanning)
+                    if (!cts.IsCancellationRequested && _centralManager.IsScanning)
                     {
                         _centralManager.StopScan();
                         if (_selectedPeripheral == null)
@@ -203,16 +232,24 @@ namespace RalmeLin.General
                                          if (scanResult.Name.Contains(DEVICE_NAME))
                                          {
                                              _selectedPeripheral = scanResult;
+                                             cts.Cancel();
                                              _centralManager.StopScan();
                                              _scanDisposable?.Dispose();
                                              byte[] bytelogo = CommonService.systemInfo.GetBitmapByte(strLogo);
                                              // No characteristic has been discovered on this path,
                                              // so BlePrintImage gets the peripheral name and a
                                              // fixed UUID string instead.
-                                             await CommonService.systemInfo.BlePrintImage(PaymentType, valetType, _selectedPeripheral.Name, bytelogo, strQrEncrypted, "00001101-0000-1000-8000-00805f9b34fb", printText, textSetting);
+                                             if (!await CommonService.systemInfo.BlePrintImage(PaymentType, valetType, _selectedPeripheral.Name, bytelogo, strQrEncrypted, "00001101-0000-1000-8000-00805f9b34fb", printText, textSetting))
+                                                 errorType = ErrBLEPrinter.FailWritingChar;
                                              Finish();
                                          }
                                      }
+                                 }, ex =>
+                                 {
+                                     Console.WriteLine("Fail Scanning :" + ex.Message);
+                                     cts.Cancel();
+                                     errorType = ErrBLEPrinter.FailDetectPrinter;
+                                     Finish();
                                  });
 
                 }
@@ -269,7 +306,8 @@ namespace RalmeLin.General
                         savedCharacteristic.Write(ESC_ALIGN_CENTER, true).Subscribe(async delegate (CharacteristicGattResult result)
                         {
                             byte[] bytelogo = CommonService.systemInfo.GetBitmapByte(strLogo);
-                            await CommonService.systemInfo.BlePrintImage(PaymentType, valetType, _selectedPeripheral.Name, bytelogo, strQrEncrypted, _savedCharacteristic.Uuid.ToString(), printText, textSetting);
+                            if (!await CommonService.systemInfo.BlePrintImage(PaymentType, valetType, _selectedPeripheral.Name, bytelogo, strQrEncrypted, _savedCharacteristic.Uuid.ToString(), printText, textSetting))
+                                errorType = ErrBLEPrinter.FailWritingChar;
                             Finish();
                         }, delegate (Exception exception)
                         {
