@@ -48,13 +48,16 @@ namespace RalmeLin
 
         private async void PopupListView_ItemSelected(object sender, SelectedItemChangedEventArgs e)
         {
+            // Cleared on the first selection, so a later selection event does nothing instead of
+            // popping again or reporting a position twice.
+            var handler = completionHandler;
+            if (handler == null)
+                return;
+            completionHandler = null;
             // The popup is removed before the handler runs, so a handler that opens another popup
             // finds this one already gone.
             await PopupNavigation.Instance.PopAsync();
-            completionHandler(e.SelectedItemIndex);
-            // Cleared after the first call, so a second selection event throws instead of
-            // reporting a position twice.
-            completionHandler = null;
+            handler(e.SelectedItemIndex);
         }
 
         public async void Show()

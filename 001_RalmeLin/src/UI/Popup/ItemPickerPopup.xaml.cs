@@ -61,9 +61,11 @@ namespace RalmeLin.UI.Popup
             if (!item.isItemClickable)
                 return;
 
-            ItemSelectedAction?.Invoke(e.ItemIndex);
-            // Cleared so the action fires at most once even if taps arrive while the popup is
-            // closing.
+            // Cleared so the action fires at most once; a tap that arrives while the popup is
+            // closing neither fires it nor pops again.
+            if (ItemSelectedAction == null)
+                return;
+            ItemSelectedAction(e.ItemIndex);
             ItemSelectedAction = null;
 
             if (PopupNavigation.Instance.PopupStack.Count > 0)
