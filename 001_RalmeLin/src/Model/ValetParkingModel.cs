@@ -238,9 +238,9 @@ namespace RalmeLin.Model
                 var holiday = valetLotObj.holiday.Where(x => x.holidayListId == lot.holidayListId).FirstOrDefault();
                 if (holiday != null)
                 {
-                    // Today is taken in UTC with the time dropped, then formatted the same way as
+                    // Today is taken in local time with the time dropped, then formatted the same way as
                     // the API's holiday dates so the strings can be compared.
-                    DateTime now = DateTime.UtcNow;
+                    DateTime now = DateTime.Now;
                     string dateNow = TTDateTime.ConvertToAPIStr(new DateTime(now.Year, now.Month, now.Day));
                     var dateChecking = holiday.holiday.Where(x => x.date.Equals(dateNow)).FirstOrDefault();
 
