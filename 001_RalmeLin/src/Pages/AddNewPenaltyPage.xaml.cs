@@ -265,14 +265,16 @@ namespace RalmeLin.Pages
 
             bool isValid = true;
 
-            // Paths are null only for the placeholder, so it is skipped. Each upload overwrites
-            // isValid, so the outcome of the last real upload decides whether the record is
-            // created.
+            // Paths are null only for the placeholder, so it is skipped. Any failed upload clears
+            // isValid, so the record is created only when every real upload succeeds.
             for (int a = 0; a < imgCollection.Count; a++)
             {
                 if (!string.IsNullOrEmpty(imgCollection[a].AbsoluteLocalPath))
                 {
-                    isValid = await AWSUploader.Instance.UploadFile(imgCollection[a]).ConfigureAwait(false);
+                    if (!await AWSUploader.Instance.UploadFile(imgCollection[a]).ConfigureAwait(false))
+                    {
+                        isValid = false;
+                    }
                 }
             }
 
