@@ -137,9 +137,12 @@ namespace RalmeLin.Tests
         [Fact]
         public void RemovePasswordThenAccountFromDevice()
         {
-            using var run = new AppRun(logIn: true);
+            using var run = new AppRun();
+            run.Server.Store.D.officers[0].name = "A"; // a one-letter name is the whole alias
+            run.Do("tap BtnLogin", "type EntryUsernameStack officer1", "type EntryPasswordStack Pass@123", "tap BtnLogin");
             run.Do("tap BtnLogout", "tap Yes", "tap BtnLogin");
             Assert.Contains("lblUserPhoneNum: officer1", run.Shown);
+            Assert.Contains("lblAlias: A", run.Shown);
             run.Do("tap BtnOption", "row 0");
             Assert.Contains("entry EntryPasswordStack", run.Shown);
             Assert.DoesNotContain("entry EntryUsernameStack", run.Shown);

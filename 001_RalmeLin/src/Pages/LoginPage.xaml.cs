@@ -112,7 +112,7 @@ namespace RalmeLin.Pages
 
         private void SetupProfilePhoto()
         {
-            string name = String.IsNullOrEmpty(SettingInfo.Name) ? "" : SettingInfo.Name.Substring(0, 2);
+            string name = String.IsNullOrEmpty(SettingInfo.Name) ? "" : SettingInfo.Name.Substring(0, Math.Min(2, SettingInfo.Name.Length));
             lblAlias.Text = name ?? "";
             lblUserFullName.Text = SettingInfo.Name;
             lblUserPhoneNum.Text = SettingInfo.UserName ?? "";
