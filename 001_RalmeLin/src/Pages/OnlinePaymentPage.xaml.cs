@@ -79,9 +79,9 @@ namespace RalmeLin.Pages
 
             Dictionary<string, string> parameter = new Dictionary<string, string>();
             parameter.Add("id", string.Format("{0}", vParkingRecord.parkingEntriesId));
-            // The total is formatted with the device's current culture, so a fee of 12.5 can be
-            // sent as "12,5" on a locale that uses a decimal comma.
-            parameter.Add("total", string.Format("{0}",total));
+            // The total is formatted with the invariant culture, so a fee of 12.5 is always
+            // sent as "12.5" regardless of the device locale.
+            parameter.Add("total", string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}",total));
             parameter.Add("custEmail", SettingInfo.UserName ?? "");
             parameter.Add("custName", SettingInfo.Name ?? "");
             parameter.Add("custPhone", "");
