@@ -146,13 +146,12 @@ namespace RalmeLin.Pages
                 else
                     OnPaymentComplete(false);
             });
-            // The terminal is charged the pre-tax total plus tax, not netPay. For example, 10.00
-            // before tax plus 0.60 tax sends 10.60. For a penalty, the record total is sent as it
-            // is.
+            // The terminal is charged netPay, the amount after any promo deduction, which is also
+            // the total the server records. For a penalty, the record total is sent as it is.
             double subTotalPayment = 0;
             if (PaymentType == 1)
             {
-                subTotalPayment = CalcRecord.totalPayBeforeTax + CalcRecord.taxAmount;
+                subTotalPayment = CalcRecord.netPay;
             }
             else
             {
@@ -567,7 +566,7 @@ namespace RalmeLin.Pages
             // Only netPay is sent as the amount to charge. Email and phone are always sent empty.
             string JSON = CommonService.SerializeDict(new Dictionary<string, string>{
                             { "id", $"{vParkingRecord.parkingEntriesId}" },
-                            { "total", $"{CalcRecord.netPay}" },
+                            { "total", FormattableString.Invariant($"{CalcRecord.netPay}") },
                             { "custEmail", "" },
                             { "custName", customerName ?? "" },
                             { "custPhone", "" }
@@ -625,10 +624,10 @@ namespace RalmeLin.Pages
                             { "discount", "0" },
                             { "duration", $"{CalcRecord.parkingDurationMinutes * 60}"},
                             { "promoCode", null },
-                            { "taxAmount", $"{CalcRecord.taxAmount}" },
+                            { "taxAmount", FormattableString.Invariant($"{CalcRecord.taxAmount}") },
                             { "taxType", $"{CalcRecord.taxType}" },
-                            { "amount", $"{CalcRecord.totalPay}" },
-                            { "total", $"{CalcRecord.netPay}" },
+                            { "amount", FormattableString.Invariant($"{CalcRecord.totalPay}") },
+                            { "total", FormattableString.Invariant($"{CalcRecord.netPay}") },
                             { "timezone", SettingInfo.Timezone ?? "" },
                             { "companyId", $"{vParkingRecord.companyID}" },
                             { "parkingLotId", $"{vParkingRecord.parkingLotId}" },
@@ -661,10 +660,10 @@ namespace RalmeLin.Pages
                             { "discount", "0" },
                             { "duration", $"{CalcRecord.parkingDurationMinutes * 60}"},
                             { "promoCode", null },
-                            { "taxAmount", $"{CalcRecord.taxAmount}" },
+                            { "taxAmount", FormattableString.Invariant($"{CalcRecord.taxAmount}") },
                             { "taxType", $"{CalcRecord.taxType}" },
-                            { "amount", $"{CalcRecord.totalPay}" },
-                            { "total", $"{CalcRecord.netPay}" },
+                            { "amount", FormattableString.Invariant($"{CalcRecord.totalPay}") },
+                            { "total", FormattableString.Invariant($"{CalcRecord.netPay}") },
                             { "timezone", SettingInfo.Timezone ?? "" },
                             { "companyId", $"{vParkingRecord.companyID}" },
                             { "parkingLotId", $"{vParkingRecord.parkingLotId}" },
@@ -1047,21 +1046,20 @@ namespace RalmeLin.Pages
             }
             else
             {
-                // On failure, the payment choice pages are removed, so popping this page returns
-                // to the screen before the payment flow.
-                var PaymentPages = Navigation.NavigationStack.Where(x => x.GetType() == typeof(PaymentPage) || x.GetType() == typeof(OfflinePaymentPage) || x.GetType() == typeof(SunmiPaymentPage)).ToList();
-                if (PaymentPages != null && PaymentPages.Count() > 0)
-                {
-                    foreach (var page in PaymentPages)
-                    {
-                        Navigation.RemovePage(page);
-                    }
-                }
-
                 // A penalty failure is reported before the page is popped and the failure alert is
                 // shown.
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    // On failure, the payment choice pages are removed, so popping this page returns
+                    // to the screen before the payment flow.
+                    var PaymentPages = Navigation.NavigationStack.Where(x => x.GetType() == typeof(PaymentPage) || x.GetType() == typeof(OfflinePaymentPage) || x.GetType() == typeof(SunmiPaymentPage)).ToList();
+                    if (PaymentPages != null && PaymentPages.Count() > 0)
+                    {
+                        foreach (var page in PaymentPages)
+                        {
+                            Navigation.RemovePage(page);
+                        }
+                    }
                     if (PaymentType != 1)
                     {
                         VerifyPenaltyPaymentStatus(false);
