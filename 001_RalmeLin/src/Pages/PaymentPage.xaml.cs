@@ -22,6 +22,8 @@ namespace RalmeLin.Pages
         int PaymentType;
         int penaltyID;
 
+        bool onlinePaymentBusy;
+
         /// <summary>
         /// Type 1 means a valet parking record; any other value is treated as a penalty record. The
         /// cast fails if records does not match the type.
@@ -57,44 +59,49 @@ namespace RalmeLin.Pages
         }
 
         /// <summary>
-        /// This runs on a timer thread. Pops are marshalled to the main thread, but the stack reads
-        /// and RemovePage here are not.
+        /// This runs on a timer thread, so the stack reads, RemovePage and pops are marshalled to
+        /// the main thread.
         /// </summary>
         void UpdateTime(object sender, System.Timers.ElapsedEventArgs e)
         {
             IdleTimer.Stop();
             IdleTimer.Elapsed -= UpdateTime;
 
-            var tt = Navigation.NavigationStack.Last().GetType();
-
-            // If the officer has moved on to offline payment, this page is removed from under it
-            // and the offline page is popped, returning to the page before this one.
-            if (tt == typeof(OfflinePaymentPage))
+            Device.BeginInvokeOnMainThread(() =>
             {
-                // Last() throws if no PaymentPage is in the stack, so the null check never takes
-                // effect.
-                var paymentScanPage = Navigation.NavigationStack.Where(x => x.GetType() == typeof(PaymentPage)).Last();
-                if (paymentScanPage != null)
+                var tt = Navigation.NavigationStack.Last().GetType();
+
+                // If the officer has moved on to offline payment, this page is removed from under it
+                // and the offline page is popped, returning to the page before this one.
+                if (tt == typeof(OfflinePaymentPage))
                 {
-                    Navigation.RemovePage(paymentScanPage);
+                    // Last() throws if no PaymentPage is in the stack, so the null check never takes
+                    // effect.
+                    var paymentScanPage = Navigation.NavigationStack.Where(x => x.GetType() == typeof(PaymentPage)).Last();
+                    if (paymentScanPage != null)
+                    {
+                        Navigation.RemovePage(paymentScanPage);
+                    }
+
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        Navigation.PopAsync(false);
+                    });
                 }
-
-                Device.BeginInvokeOnMainThread(() =>
+                else if (tt == typeof(PaymentPage))
                 {
-                    Navigation.PopAsync(false);
-                });
-            }
-            else if (tt == typeof(PaymentPage))
-            {
-                Device.BeginInvokeOnMainThread(() =>
-                {
-                    Navigation.PopAsync(false);
-                });
-            }
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        Navigation.PopAsync(false);
+                    });
+                }
+            });
         }
 
         void HeaderBar_OnLeftBtnTapped(object sender, EventArgs e)
         {
+            IdleTimer.Stop();
+            IdleTimer.Elapsed -= UpdateTime;
             this.Navigation.PopAsync(false);
         }
 
@@ -103,13 +110,14 @@ namespace RalmeLin.Pages
             if (CommonService.CheckConnectivity())
             {
                 // This guard stops a second detail page being pushed by repeated taps.
-                if (!Navigation.NavigationStack.Any(x => x.GetType() == typeof(PaymentDetailPage)))
+                if (!onlinePaymentBusy && !Navigation.NavigationStack.Any(x => x.GetType() == typeof(PaymentDetailPage)))
                 {
+                    onlinePaymentBusy = true;
                     imgOnlinePayment.Source = ImageExt.Img_Online_Payment_Tapped;
                     object data = PaymentType == 1 ? vParkingRecord : (object)penaltyRecord;
 
                     // A penalty needs an invoice before online payment. If creation fails, nothing
-                    // is pushed, but this page is still removed below.
+                    // is pushed and this page stays.
                     if (PaymentType != 1)
                     {
                         var created = await OfflinePaymentPage.CreatePenaltyInvoice(data, penaltyID);
@@ -128,9 +136,11 @@ namespace RalmeLin.Pages
 
                     // This page is removed so that going back from the detail page skips the
                     // choice screen.
-                    Navigation.RemovePage(this);
+                    if (Navigation.NavigationStack.Last() != this)
+                        Navigation.RemovePage(this);
 
                     imgOnlinePayment.Source = ImageExt.Img_Online_Payment;
+                    onlinePaymentBusy = false;
                 }
             }
             else
