@@ -210,7 +210,7 @@ namespace RalmeLin.Pages
             // Paging only starts once the running total of received records exceeds maxDataCount
             // (49, then 99, 149...). That means a full page of 50 came back. A shorter final page
             // stops further requests, because the count never passes the threshold again.
-            if (lvPenalty.IsEnabled && penaltyRecordsReturnValue.Count > maxDataCount)
+            if (lvPenalty.IsEnabled && penaltyModel.penaltyObjects.Count > maxDataCount)
             {
                 var item = e.Item as PenaltyRecordReturnObj;
                 var lastitem = penaltyModel.penaltyObjects[penaltyModel.penaltyObjects.Count - 1];
@@ -279,6 +279,7 @@ namespace RalmeLin.Pages
                 (!string.IsNullOrEmpty(startDate) && !string.IsNullOrEmpty(endDate)))
             {
                 viewLimitOffsetValue = 0;
+                maxDataCount = 49;
                 getPenaltyRecordsListing();
             }
         }
@@ -303,6 +304,7 @@ namespace RalmeLin.Pages
             if (!string.IsNullOrEmpty(startDate) && !string.IsNullOrEmpty(endDate))
             {
                 viewLimitOffsetValue = 0;
+                maxDataCount = 49;
                 getPenaltyRecordsListing();
             }
         }
@@ -324,6 +326,7 @@ namespace RalmeLin.Pages
             if (!string.IsNullOrEmpty(startDate) && !string.IsNullOrEmpty(endDate))
             {
                 viewLimitOffsetValue = 0;
+                maxDataCount = 49;
                 getPenaltyRecordsListing();
             }
         }
