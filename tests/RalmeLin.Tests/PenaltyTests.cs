@@ -124,6 +124,25 @@ namespace RalmeLin.Tests
             Assert.Contains("PrinterManager.printPage(0)", log);
         }
 
+        // J15 + J19 paging: past the second page of 50 the unpaid and the paid lists go on loading as rows come into view.
+        [Fact]
+        public void PenaltyListsPageFiftyAtATime()
+        {
+            using var run = new AppRun(logIn: true);
+            var now = Store.NowStr(run.Server.Store.D.companies[0]);
+            lock (run.Server.Store.Gate)
+                for (int i = 0; i < 110; i++)
+                {
+                    run.Server.Store.D.penalties.Add(new Penalty { id = 1000 + i, parkingLotId = 11, penaltyRuleId = 1, companyId = 1, total = 50, vehicleNo = "PA" + i, reportDateTime = now });
+                    run.Server.Store.D.penalties.Add(new Penalty { id = 2000 + i, parkingLotId = 11, penaltyRuleId = 1, companyId = 1, status = 1, total = 50, vehicleNo = "PB" + i,
+                        reportDateTime = now, paymentDateTime = now, isOfflinePayment = 1, offlinePaymentMode = 6, paymentMethod = 1, paymentReference = "CASH-" + i });
+                }
+            run.Do("tap StackPenalty");
+            Until(run, "list lvPenalty: 113 rows");
+            run.Do("tap TxtHistory");
+            Until(run, "list lvPenalty: 111 rows");
+        }
+
         // The fault picker offers only rules with status 1 and isDefault 0 (not the nested rule 3, not the withdrawn rule 4).
         [Fact]
         public void FaultPickerOffersOnlyActiveNonDefaultRules()

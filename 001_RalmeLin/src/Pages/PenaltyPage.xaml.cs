@@ -32,7 +32,7 @@ namespace RalmeLin.Pages
         public PenaltyModel penaltyModel = new PenaltyModel();
 
         /// <summary>
-        /// Paging goes on only while the latest response holds more records than this. At 49, a
+        /// Paging goes on only while the listed records outnumber this. At 49, a
         /// full first page of 50 qualifies. Each later page raises it by 50, so it goes 49, 99,
         /// 149. Every path that resets viewLimitOffsetValue to 0 resets this to 49 as well.
         /// </summary>
@@ -259,10 +259,10 @@ namespace RalmeLin.Pages
 
         void lvOnItemAppearing(object sender, ItemVisibilityEventArgs e)
         {
-            // The latest response alone is counted, not the whole list. IsEnabled stays false
+            // The whole list is counted, not the latest response. IsEnabled stays false
             // while a page is being requested, which keeps repeated ItemAppearing events from
             // stacking requests.
-            if (lvPenalty.IsEnabled && penaltyRecordsReturnValue.Count > maxDataCount)
+            if (lvPenalty.IsEnabled && penaltyModel.penaltyObjects.Count > maxDataCount)
             {
                 var notice = e.Item as PenaltyRecordReturnObj;
                 var lastItem = penaltyModel.penaltyObjects[penaltyModel.penaltyObjects.Count - 1];
