@@ -66,6 +66,8 @@ namespace RalmeLin.Pages
 
         void HeaderBar_OnLeftBtnTapped(object sender, EventArgs e)
         {
+            IdleTimer.Stop();
+            IdleTimer.Elapsed -= UpdateTime;
             Navigation.PopAsync(false);
         }
 
@@ -135,7 +137,8 @@ namespace RalmeLin.Pages
             }
 
             /* Remove this page from stack */
-            base.Navigation.RemovePage(this);
+            if (base.Navigation.NavigationStack.Last() != this)
+                base.Navigation.RemovePage(this);
         }
 
         async void OtherPayment_Clicked(object sender, EventArgs e)
