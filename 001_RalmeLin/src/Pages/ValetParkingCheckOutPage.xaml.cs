@@ -153,7 +153,7 @@ namespace RalmeLin.Pages
         private int GetHolidayListId( int parkingLotID)
         {
             int holidayListId = 0;
-            for (int i = 0; i < allParkingLots.Count; i++)
+            for (int i = 0; allParkingLots != null && i < allParkingLots.Count; i++)
             {
                 if (allParkingLots[i].parkingLotId == parkingLotID)
                 {
@@ -277,6 +277,11 @@ namespace RalmeLin.Pages
                 bool isExist = Navigation.NavigationStack.Any(x => x.GetType() == typeof(PaymentPage));
                 if (!isExist)
                 {
+                    if (CalcRecord == null)
+                    {
+                        CalculateValetPayment();
+                        return;
+                    }
                     // This sum includes taxAmount whatever the taxType. A zero total skips card or
                     // wallet payment and goes straight to the detail page as a cash payment.
                     if (CalcRecord.totalPayBeforeTax + CalcRecord.taxAmount == 0)
@@ -308,6 +313,11 @@ namespace RalmeLin.Pages
 
         async void SyncExitTransaction()
         {
+            if (vParkingRecord.isChargeByPerEntry && CalcRecord == null)
+            {
+                CalculateValetPayment();
+                return;
+            }
             // timeOut is the device's local time in the same format that setParkingDetailContent
             // parses. The duration is sent only for per-entry charging, converted from minutes to
             // seconds: for example, 90 minutes becomes 5400.
