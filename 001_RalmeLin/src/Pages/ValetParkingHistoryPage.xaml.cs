@@ -210,10 +210,9 @@ namespace RalmeLin.Pages
         private void lvOnItemAppearing(object sender, ItemVisibilityEventArgs e)
         {
 
-            // Paging only continues while the last batch held more than maxDataCount records, so a
-            // short batch ends loading. Records must already have been fetched once, or this read
-            // fails on null.
-            if (lvValetParking.IsEnabled && valetParkingRecordsReturnValue.Count > maxDataCount)
+            // Paging only continues while the records listed so far exceed maxDataCount, so a
+            // short batch ends loading.
+            if (lvValetParking.IsEnabled && valetParkingModel.valetParkingObjects.Count > maxDataCount)
             {
                 var item = e.Item as ValetParkingRecordReturnObj;
                 // Loading the next batch starts only when the very last row comes into view, which
@@ -288,6 +287,7 @@ namespace RalmeLin.Pages
             if (!string.IsNullOrEmpty(startDate) && !string.IsNullOrEmpty(endDate))
             {
                 viewLimitOffsetValue = 0;
+                maxDataCount = 49;
                 getValetParkingRecordsListing();
             }
         }
@@ -306,6 +306,7 @@ namespace RalmeLin.Pages
             if (!string.IsNullOrEmpty(startDate) && !string.IsNullOrEmpty(endDate))
             {
                 viewLimitOffsetValue = 0;
+                maxDataCount = 49;
                 getValetParkingRecordsListing();
             }
         }
@@ -315,7 +316,7 @@ namespace RalmeLin.Pages
             int holidayListId = 0;
             // This returns the first lot with a matching id. An unknown id or a null holidayListId
             // gives 0.
-            for (int i = 0; i < parkingLot.Count; i++)
+            for (int i = 0; parkingLot != null && i < parkingLot.Count; i++)
             {
                 if (parkingLot[i].parkingLotId == parkingLotID)
                 {
@@ -391,6 +392,7 @@ namespace RalmeLin.Pages
                 (!string.IsNullOrEmpty(startDate) && !string.IsNullOrEmpty(endDate)))
             {
                 viewLimitOffsetValue = 0;
+                maxDataCount = 49;
                 getValetParkingRecordsListing();
             }
         }
