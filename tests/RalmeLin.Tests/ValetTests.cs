@@ -34,13 +34,24 @@ namespace RalmeLin.Tests
             Assert.Contains("WPL2222", shown);
         }
 
-        // J7 paging: when the 50th row comes into view the next 50 are fetched and added.
+        // J7 + J14 paging: when the last row comes into view the next 50 are fetched and added, past the second page;
+        // a lot picked after paging pages again from its first 50.
         [Fact]
-        public void PagesParkedCarsFiftyAtATime()
+        public void PagesParkedAndHistoryCarsFiftyAtATime()
         {
             using var run = new AppRun(logIn: true);
-            for (int i = 0; i < 55; i++) Park(run, 3, "PG" + i);
-            Assert.Contains("list lvValetParking: 59 rows", run.Do("tap StackValet"));
+            for (int i = 0; i < 105; i++) Park(run, 3, "PG" + i);
+            var now = Store.NowStr(run.Server.Store.D.companies[0]);
+            lock (run.Server.Store.Gate)
+                for (int i = 0; i < 110; i++)
+                    run.Server.Store.D.valetEntries.Add(new ValetEntry { parkingEntriesId = 1000 + i, parkingLotId = 1, parkingRateId = 1, parkingBayId = 3, companyID = 1, status = 2,
+                        vehicleNo = "HS" + i, timeIn = now, timeOut = now, paymentMethod = 0, total = 10.60, discount = 0 });
+            foreach (var (step, rows) in new[] { ("tap StackValet", 109), ("pick PickerLocation 3", 106), ("tap TxtHistory", 112) })
+            {
+                run.Do(step);
+                run.Until(() => run.Shown.Contains($"list lvValetParking: {rows} rows"));
+                Assert.Contains($"list lvValetParking: {rows} rows", run.Shown);
+            }
         }
 
         // J8: a car checked in is held by the server with its lot, vehicle and time in (company timezone); details open as new.
@@ -86,6 +97,10 @@ namespace RalmeLin.Tests
             Assert.Contains("Vehicle Reg. No.:        WXY1234", log);
             Assert.Contains("PrinterManager.printPage", log);
             Assert.Equal("V_101_1", AppRun.Qr(log));
+            // A lot logo that fails to load leaves it out; the ticket still prints.
+            run.Server.Store.D.valetLots.First(l => l.parkingLotId == 1).logoKey = "logos/moved.png";
+            run.Do("back", "row 1", "tap BtnPrintTicket2");
+            Assert.Contains("PrinterManager.printPage", run.Screen.Log());
         }
 
         // J10 rule: a zero fee skips the payment choice and goes straight to the (offline) payment details.

@@ -85,7 +85,7 @@ namespace RalmeLin.Pages
 		private int GetHolidayListId(int parkingLotID)
 		{
 			var holidayListId = 0;
-			for (int i = 0; i < allParkingLots.Count; i++)
+			for (int i = 0; allParkingLots != null && i < allParkingLots.Count; i++)
 			{
 				if (allParkingLots[i].parkingLotId == parkingLotID)
 				{

@@ -260,7 +260,7 @@ namespace RalmeLin.Pages
         /// </summary>
         int GetHolidayListId(int parkingLotID) {
             int holidayId = 0;
-            for (int i = 0; i < valetLotObj.parkingLot.Count; i++)
+            for (int i = 0; valetLotObj.parkingLot != null && i < valetLotObj.parkingLot.Count; i++)
             {
                 if(valetLotObj.parkingLot[i].parkingLotId == parkingLotID){
                     if (valetLotObj.parkingLot[i].holidayListId ==null)
@@ -328,9 +328,10 @@ namespace RalmeLin.Pages
             // ItemSource.
             int key = Convert.ToInt32(ValetParkingLotList[e.Index].itemKey);
             sParkingLotID = key;
-            // maxDataCount is not reset here, so after paging the next load-more trigger needs a
-            // longer list. The model data is not cleared before this reload either.
+            // maxDataCount is reset with the offset, so the new lot's list pages from its first
+            // batch again. The model clears its data when it loads offset 0.
             viewLimitOffsetValue = 0;
+            maxDataCount = 49;
             getValetParkingRecordsListing();
         }
 
