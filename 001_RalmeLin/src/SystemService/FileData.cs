@@ -147,7 +147,7 @@ namespace RalmeLin.SystemService
 				{
 					return new MemoryStream(resizedByte);
 				},
-				_fileName = _fileName + "." + FileExtension,
+				_fileName = _fileName != "" ? _fileName : Path.GetFileNameWithoutExtension(_fileNameInDevice) + "." + FileExtension,
 			};
 
 
@@ -276,7 +276,7 @@ namespace RalmeLin.SystemService
 				+ DateTime.UtcNow.ToString("yyyy-mm-dd HH:mm:ss");
 
 				return SettingInfo.User_ID.ToString()
-				+ "-" + CommonService.MD5Hash(profilePhotoRaw);
+				+ "-" + CommonService.MD5Hash(profilePhotoRaw) + (isResized ? RalmeLin.Constant.Constants.attachment_resize : string.Empty);
                     case NameFormat.AttachPenaltyPhoto:
                     raw = SettingInfo.User_ID.ToString()
                     + "-" + uid;
@@ -321,7 +321,7 @@ namespace RalmeLin.SystemService
 				+ DateTime.UtcNow.ToString("yyyy-mm-dd HH:mm:ss");
 
 				return SettingInfo.User_ID.ToString()
-				+ "-" + CommonService.MD5Hash(profilePhotoRaw);
+				+ "-" + CommonService.MD5Hash(profilePhotoRaw) + (isResized ? RalmeLin.Constant.Constants.attachment_resize : string.Empty);
                     case NameFormat.AttachPenaltyPhoto:
                     raw = SettingInfo.User_ID.ToString()
                     + "-" + uid;
