@@ -30,7 +30,7 @@ namespace RalmeLin.Droid
         public string assemblyData(string value)
         {
             int len = value.Length;
-            String lenHex = string.Format("%04d", (len / 2));
+            String lenHex = string.Format("{0:D4}", (len / 2));
             String start = "F2";
             String dataLen = lenHex;
             String dataContent = value;
