@@ -178,8 +178,8 @@ namespace RalmeLin.Droid
         /// <summary>
         /// Connects to the bonded device, then prints the logo, the header, a layout chosen by
         /// PaymentType and printFormat, and finally the QR. The PaymentType parameter, not the
-        /// field, picks the layout. response is never changed, so every return gives true,
-        /// including when no device is found or an exception is caught.
+        /// field, picks the layout. response is cleared only when an exception is caught, so
+        /// every other return gives true, including when no device is found.
         /// </summary>
         public async Task<bool> PrintViaBluetooth(int PaymentType,PrintFormat printFormat, string deviceName, byte[] byteLogo, string strQrEncrypted, string serialUUID, List<string> text, List<int> textSetting)
         {
@@ -542,7 +542,8 @@ namespace RalmeLin.Droid
                 catch (Exception)
                 {
                     // Any failure in connecting, encoding or writing after the device is found
-                    // ends here, with nothing reported.
+                    // ends here and is reported to the caller as false.
+                    response = false;
                     return response;
                 }
             }
