@@ -187,7 +187,8 @@ namespace RalmeLin.Droid
 
 		/// <summary>
 		/// Builds the logo through the same pipeline as UrovoPrint and returns it as printer bytes.
-		/// An empty strLogo uses the bundled grayscale drawable.
+		/// An empty strLogo uses the bundled grayscale drawable. A logo that cannot be loaded gives
+		/// no bytes, so the print goes on without it.
 		/// </summary>
 		public byte[] GetBitmapByte(string strLogo)
         {
@@ -205,7 +206,19 @@ namespace RalmeLin.Droid
 			}
 			else
 			{
-				bitmap = GetImageBitmapFromUrl(strLogo);
+				try
+				{
+					bitmap = GetImageBitmapFromUrl(strLogo);
+				}
+				catch (Exception e)
+				{
+					Console.WriteLine("Unable to load logo :" + e.Message);
+					bitmap = null;
+				}
+				if (bitmap == null)
+				{
+					return new byte[0];
+				}
 				bitmap = downscaleToMaxAllowedDimensionBLE(bitmap);
 				Bitmap bmOverlay = Bitmap.CreateBitmap(bitmap.Width, bitmap.Height, Bitmap.Config.Argb8888);
 				bmOverlay.EraseColor(Android.Graphics.Color.White);
@@ -239,15 +252,29 @@ namespace RalmeLin.Droid
 				}
 				else
 				{
-					bitmap = GetImageBitmapFromUrl(strLogo);
-					bitmap = downscaleToMaxAllowedDimensionBLE(bitmap);
-					Bitmap bmOverlay = Bitmap.CreateBitmap(bitmap.Width, bitmap.Height, Bitmap.Config.Argb8888);
-					bmOverlay.EraseColor(Android.Graphics.Color.White);
-					bitmap = mergeBitmaps(bitmap, bmOverlay);
+					try
+					{
+						bitmap = GetImageBitmapFromUrl(strLogo);
+					}
+					catch (Exception e)
+					{
+						Console.WriteLine("Unable to load logo :" + e.Message);
+						bitmap = null;
+					}
+					if (bitmap != null)
+					{
+						bitmap = downscaleToMaxAllowedDimensionBLE(bitmap);
+						Bitmap bmOverlay = Bitmap.CreateBitmap(bitmap.Width, bitmap.Height, Bitmap.Config.Argb8888);
+						bmOverlay.EraseColor(Android.Graphics.Color.White);
+						bitmap = mergeBitmaps(bitmap, bmOverlay);
+					}
 				}
 				// Text starts at the logo's height so it does not overlap the logo.
-				printerManager.DrawBitmap(bitmap, 30, 0);
-				height = bitmap.Height;
+				if (bitmap != null)
+				{
+					printerManager.DrawBitmap(bitmap, 30, 0);
+					height = bitmap.Height;
+				}
 				PrintTextOnly(height, strQrEncrypted, text, textSetting);
 				// ret is overwritten with the PrintPage result, so the toast reflects the print
 				// itself.
