@@ -273,8 +273,16 @@ namespace RalmeLin.Droid
                     }
                     if (!value.Equals(""))
                     {
-                        PrintText(type, printFormat, strLogo, strQrEncrypted, text, textSetting, value);
-                        return true;
+                        try
+                        {
+                            await PrintText(type, printFormat, strLogo, strQrEncrypted, text, textSetting, value);
+                            return true;
+                        }
+                        catch (Exception e)
+                        {
+                            Console.WriteLine("Unable to print :" + e.Message);
+                            return false;
+                        }
                     }
                     else
                     {
@@ -739,7 +747,7 @@ namespace RalmeLin.Droid
 
             intent.PutExtra("appID", CommonService.systemInfo.GetAppID());
 
-            string strAmt = payAmount.ToString("0.00") ?? "";
+            string strAmt = payAmount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) ?? "";
             strAmt = strAmt.Replace(".", "");
 
             var amount = long.Parse(strAmt);
