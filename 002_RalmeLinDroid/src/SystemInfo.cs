@@ -55,21 +55,13 @@ namespace RalmeLin.Droid
          * */
         public void dismissKeyboard()
         {
-            var imm = Android.App.Application.Context.GetSystemService(Android.App.Application.InputMethodService);
-            if (imm != null && Android.App.Application.Context is Android.App.Activity)
+            Android.App.Activity activity = MainActivity.getInstance();
+            var imm = activity?.GetSystemService(Context.InputMethodService) as InputMethodManager;
+            if (imm != null)
             {
-                var activity = Android.App.Application.Context as Android.App.Activity;
                 var view = activity.CurrentFocus;
                 var token = (view == null) ? null : view.WindowToken;
-
-                if (Build.VERSION.SdkInt >= BuildVersionCodes.P)
-                {
-                     ((Android.InputMethodServices.InputMethodService)imm).RequestHideSelf(0);
-                }
-                else {
-                    
-                    ((InputMethodManager)imm).HideSoftInputFromInputMethod(token, HideSoftInputFlags.None);
-                }
+                imm.HideSoftInputFromWindow(token, HideSoftInputFlags.None);
             }
         }
 
@@ -894,6 +886,13 @@ namespace RalmeLin.Droid
                 installtIntent.SetDataAndType(AndroidX.Core.Content.FileProvider.GetUriForFile(context, AppInfo.PackageName + ".fileprovider", Downloadedfile), "application/vnd.android.package-archive");
 
                 installtIntent.AddFlags(ActivityFlags.GrantReadUriPermission);
+                installtIntent.AddFlags(ActivityFlags.NewTask);
+                Android.App.Application.Context.StartActivity(installtIntent);
+            }
+            else
+            {
+                Intent installtIntent = new Intent(Intent.ActionView);
+                installtIntent.SetDataAndType(Uri.FromFile(Downloadedfile), "application/vnd.android.package-archive");
                 installtIntent.AddFlags(ActivityFlags.NewTask);
                 Android.App.Application.Context.StartActivity(installtIntent);
             }

@@ -188,21 +188,13 @@ namespace Android.Locations
     }
 }
 
-namespace Android.InputMethodServices
-{
-    public class InputMethodService : Java.Lang.Object
-    {
-        public void RequestHideSelf(int flags) { }
-    }
-}
-
 namespace Android.Views.InputMethods
 {
     public enum HideSoftInputFlags { None = 0 }
 
     public class InputMethodManager : Java.Lang.Object
     {
-        public void HideSoftInputFromInputMethod(Android.OS.IBinder token, HideSoftInputFlags flags) { }
+        public bool HideSoftInputFromWindow(Android.OS.IBinder token, HideSoftInputFlags flags) => true;
     }
 }
 

@@ -196,6 +196,11 @@ namespace RalmeLin.Tests
                 vc["android_min_code"] = "1";
                 vc["android_obsolete_code"] = new JsonArray("1");
                 Assert.Contains("lblAlertHeader: New Version Available", Restart());
+                // Before Android N the installer is handed the downloaded file itself.
+                File.WriteAllText(Path.Combine(run.DataDir, "device.properties"), "sdk=23\ninstall_non_market_apps=1\n");
+                run.Do("tap Update Now");
+                run.Until(() => File.ReadAllText(Path.Combine(run.DataDir, "device.log")).Contains("data=file://"));
+                Assert.Matches("INTENT \\{action=android.intent.action.VIEW data=file://.*/Officer.apk type=application/vnd.android.package-archive", File.ReadAllText(Path.Combine(run.DataDir, "device.log")));
             }
             finally
             {
