@@ -70,7 +70,7 @@ namespace RalmeLin.Droid
         * */
         public void CloseApp()
         {
-            ((Activity)MainActivity.getInstance()).Finish();
+            MainActivity.getInstance().Finish();
         }
 
         /**
@@ -647,7 +647,7 @@ namespace RalmeLin.Droid
             try
             {
                 Intent intent = DroidFilePicker.GetPickImageIntent(Android.App.Application.Context, type);
-                ((Activity)MainActivity.getInstance()).StartActivityForResult(intent, MainActivity.ATTACHMENT_PICKED);
+                MainActivity.getInstance().StartActivityForResult(intent, MainActivity.ATTACHMENT_PICKED);
 
                 EventHandler<FilePickerEventArgs> handler = null;
                 EventHandler<EventArgs> cancelledHandler = null;
