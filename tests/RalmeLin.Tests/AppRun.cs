@@ -50,8 +50,11 @@ namespace RalmeLin.Tests
             Screen = Screen.Start();
             Shown = Screen.Passed + Screen.Render();
             if (logIn)
-                Do("tap BtnLogin", "type EntryUsernameStack officer1", "type EntryPasswordStack Pass@123", "tap BtnLogin");
+                LogIn();
         }
+
+        // Logs in as the seeded officer from the start's WelcomePage.
+        public void LogIn() => Do("tap BtnLogin", "type EntryUsernameStack officer1", "type EntryPasswordStack Pass@123", "tap BtnLogin");
 
         // Runs the commands in turn; returns (and keeps in Shown) what the screen showed after the last one.
         public string Do(params string[] commands)
@@ -70,6 +73,17 @@ namespace RalmeLin.Tests
             for (int i = 0; i < 100 && !done(); i++)
                 Do("wait 0.1");
         }
+
+        // Waits as above until TEXT shows, checks that it did and returns what shows.
+        public string Until(string text)
+        {
+            Until(() => Shown.Contains(text));
+            Assert.Contains(text, Shown);
+            return Shown;
+        }
+
+        // What the device stand-ins logged (printer, Bluetooth, intents).
+        public string DeviceLog() => File.ReadAllText(Path.Combine(DataDir, "device.log"));
 
         // The QR a print drew (drawBarcode in the device log), decrypted as the app's scan does.
         public static string Qr(string log) => QrCrypto.Decrypt(Regex.Match(log, "drawBarcode\\(\"([^\"]+)\"").Groups[1].Value);

@@ -12,8 +12,6 @@ namespace RalmeLin.Tests
         // A Sunmi terminal: no android.device SDK, the inner printer paired over Bluetooth.
         const string Sunmi = "manufacturer=SUNMI\ndevice_sdk=false\nbluetooth=InnerPrinter|00:11:22:33:44:55\n";
 
-        static string DeviceLog(AppRun run) => File.ReadAllText(Path.Combine(run.DataDir, "device.log"));
-
         static string Sent(AppRun run)
         {
             var file = Path.Combine(run.DataDir, "bluetooth.bin");
@@ -26,8 +24,8 @@ namespace RalmeLin.Tests
         {
             using var run = new AppRun(logIn: true, deviceProperties: Sunmi);
             run.Do("tap StackValet", "row 1", "tap BtnPrintTicket2");
-            run.Until(() => DeviceLog(run).Contains("BT closed"));
-            Assert.Contains("BT connect InnerPrinter (00:11:22:33:44:55) 00001101-0000-1000-8000-00805f9b34fb", DeviceLog(run));
+            run.Until(() => run.DeviceLog().Contains("BT closed"));
+            Assert.Contains("BT connect InnerPrinter (00:11:22:33:44:55) 00001101-0000-1000-8000-00805f9b34fb", run.DeviceLog());
             var sent = Sent(run);
             Assert.StartsWith("\x1b!\0\x1b" + "a\x01", sent);
             Assert.Contains("TID: CASH-0001", sent);
@@ -52,8 +50,8 @@ namespace RalmeLin.Tests
         {
             using var run = new AppRun(logIn: true, deviceProperties: "device_sdk=false\nble=K219B\nbluetooth=K219|DC:0D:30:00:21:9B\n");
             run.Do("tap StackValet", "row 1", "tap BtnPrintTicket2");
-            run.Until(() => DeviceLog(run).Contains("BT closed") && !run.Shown.Contains("== popup"));
-            Assert.Contains("BT connect K219 (DC:0D:30:00:21:9B)", DeviceLog(run));
+            run.Until(() => run.DeviceLog().Contains("BT closed") && !run.Shown.Contains("== popup"));
+            Assert.Contains("BT connect K219 (DC:0D:30:00:21:9B)", run.DeviceLog());
             Assert.Contains("TID: CASH-0001", Sent(run));
             Assert.DoesNotContain("== popup", run.Shown);
         }
@@ -64,8 +62,8 @@ namespace RalmeLin.Tests
         {
             using var run = new AppRun(logIn: true, deviceProperties: "device_sdk=false\nble=K219B\n");
             run.Do("tap StackValet", "row 1", "tap BtnPrintTicket2");
-            run.Until(() => DeviceLog(run).Contains("BLUETOOTH_SETTINGS"));
-            Assert.Contains("INTENT {action=android.settings.BLUETOOTH_SETTINGS}", DeviceLog(run));
+            run.Until(() => run.DeviceLog().Contains("BLUETOOTH_SETTINGS"));
+            Assert.Contains("INTENT {action=android.settings.BLUETOOTH_SETTINGS}", run.DeviceLog());
             Assert.Equal("", Sent(run));
         }
 
@@ -97,7 +95,7 @@ namespace RalmeLin.Tests
             using var run = new AppRun(logIn: true, deviceProperties: Sunmi);
             Context.OutsideApps = null;
             CheckOutBySunmi(run, 0);
-            Assert.Contains("INTENT {action=com.pos.router.payment.ACTION_PAY paymentType=0 appID=\"com.ralmelin.officer\" amount=1060 transType=0}", DeviceLog(run));
+            Assert.Contains("INTENT {action=com.pos.router.payment.ACTION_PAY paymentType=0 appID=\"com.ralmelin.officer\" amount=1060 transType=0}", run.DeviceLog());
             Answer(run, new Intent("com.pos.router.payment.ACTION_RESULT").PutExtra("resultCode", 0).PutExtra("answerCode", "00")
                 .PutExtra("transactionPlatform", 0).PutExtra("referenceNo", "RRN000123").PutExtra("accountType", "VC"), "BtnPrintReceipt");
             var tx = run.Server.Store.D.transactions.Single();
@@ -113,7 +111,7 @@ namespace RalmeLin.Tests
             using var run = new AppRun(logIn: true, deviceProperties: Sunmi);
             Context.OutsideApps = null;
             CheckOutBySunmi(run, 1);
-            Assert.Contains("INTENT {action=sunmi.payment.L3 paymentType=7", DeviceLog(run));
+            Assert.Contains("INTENT {action=sunmi.payment.L3 paymentType=7", run.DeviceLog());
             Answer(run, new Intent("sunmi.payment.L3.RESULT").PutExtra("resultCode", 0).PutExtra("answerCode", "00")
                 .PutExtra("transactionPlatform", 336).PutExtra("qrCodeTransactionState", 0).PutExtra("referenceNo", "W1"), "TTAlertBox_Dialog");
             Assert.Empty(run.Server.Store.D.transactions);

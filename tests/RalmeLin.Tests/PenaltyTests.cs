@@ -13,14 +13,6 @@ namespace RalmeLin.Tests
 {
     public class PenaltyTests
     {
-        // The submit runs on a background task the screen does not wait for: wait until TEXT shows.
-        static string Until(AppRun run, string text)
-        {
-            run.Until(() => run.Shown.Contains(text));
-            Assert.Contains(text, run.Shown);
-            return run.Shown;
-        }
-
         static string Png(int width, int height)
         {
             var file = Path.Combine(Path.GetTempPath(), "ralmelin-photo-" + Guid.NewGuid().ToString("N") + ".png");
@@ -62,7 +54,7 @@ namespace RalmeLin.Tests
             {
                 run.Do("tap StackPenalty", "tap RightHeaderIconGrid", "pick PickerFaultType 1", "type EntVehicleRegNo WXA1234",
                     "tap Pict1", "photo " + big, "tap Pict2", "photo " + small, "tap BtnSubmit");
-                Until(run, "lblAlertContent: The record has been added.");
+                run.Until("lblAlertContent: The record has been added.");
                 var shown = run.Do("tap LeftAlertButton");
                 Assert.Contains("== PenaltyDetailPage", shown);
                 Assert.Contains("descVehicleNo: WXA1234", shown);
@@ -138,9 +130,9 @@ namespace RalmeLin.Tests
                         reportDateTime = now, paymentDateTime = now, isOfflinePayment = 1, offlinePaymentMode = 6, paymentMethod = 1, paymentReference = "CASH-" + i });
                 }
             run.Do("tap StackPenalty");
-            Until(run, "list lvPenalty: 113 rows");
+            run.Until("list lvPenalty: 113 rows");
             run.Do("tap TxtHistory");
-            Until(run, "list lvPenalty: 111 rows");
+            run.Until("list lvPenalty: 111 rows");
         }
 
         // The fault picker offers only rules with status 1 and isDefault 0 (not the nested rule 3, not the withdrawn rule 4).
@@ -181,7 +173,7 @@ namespace RalmeLin.Tests
             run.Do("tap StackPenalty", "tap RightHeaderIconGrid", "type EntVehicleRegNo ABC123");
             run.Server.Store.D.penaltyRules.Single(r => r.id == 1).status = 0;
             run.Do("tap BtnSubmit");
-            var shown = Until(run, "lblAlertContent: Unable to save the record. Please try again.");
+            var shown = run.Until("lblAlertContent: Unable to save the record. Please try again.");
             Assert.DoesNotContain(run.Server.Store.D.penalties, p => p.vehicleNo == "ABC123");
             Assert.StartsWith("== AddNewPenaltyPage", run.Do("tap LeftAlertButton"));
         }

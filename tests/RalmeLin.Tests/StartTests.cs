@@ -139,7 +139,7 @@ namespace RalmeLin.Tests
         {
             using var run = new AppRun();
             run.Server.Store.D.officers[0].name = "A"; // a one-letter name is the whole alias
-            run.Do("tap BtnLogin", "type EntryUsernameStack officer1", "type EntryPasswordStack Pass@123", "tap BtnLogin");
+            run.LogIn();
             run.Do("tap BtnLogout", "tap Yes", "tap BtnLogin");
             Assert.Contains("lblUserPhoneNum: officer1", run.Shown);
             Assert.Contains("lblAlias: A", run.Shown);
@@ -191,7 +191,7 @@ namespace RalmeLin.Tests
                 run.Do("tap Update Now");
                 Assert.Contains("DOWNLOAD " + run.Server.BaseUrl + "/apk/officer.apk", run.Screen.Log());
                 run.Until(() => run.Screen.Activity.IsFinishing);
-                Assert.Matches("INTENT \\{action=android.intent.action.VIEW data=content://.*/Officer.apk type=application/vnd.android.package-archive", File.ReadAllText(Path.Combine(run.DataDir, "device.log")));
+                Assert.Matches("INTENT \\{action=android.intent.action.VIEW data=content://.*/Officer.apk type=application/vnd.android.package-archive", run.DeviceLog());
                 UiThread.Invoke(() => PopupNavigation.Instance.PopAllAsync());
                 vc["android_min_code"] = "1";
                 vc["android_obsolete_code"] = new JsonArray("1");
@@ -199,8 +199,8 @@ namespace RalmeLin.Tests
                 // Before Android N the installer is handed the downloaded file itself.
                 File.WriteAllText(Path.Combine(run.DataDir, "device.properties"), "sdk=23\ninstall_non_market_apps=1\n");
                 run.Do("tap Update Now");
-                run.Until(() => File.ReadAllText(Path.Combine(run.DataDir, "device.log")).Contains("data=file://"));
-                Assert.Matches("INTENT \\{action=android.intent.action.VIEW data=file://.*/Officer.apk type=application/vnd.android.package-archive", File.ReadAllText(Path.Combine(run.DataDir, "device.log")));
+                run.Until(() => run.DeviceLog().Contains("data=file://"));
+                Assert.Matches("INTENT \\{action=android.intent.action.VIEW data=file://.*/Officer.apk type=application/vnd.android.package-archive", run.DeviceLog());
             }
             finally
             {

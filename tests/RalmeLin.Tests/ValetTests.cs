@@ -49,8 +49,7 @@ namespace RalmeLin.Tests
             foreach (var (step, rows) in new[] { ("tap StackValet", 109), ("pick PickerLocation 3", 106), ("tap TxtHistory", 112) })
             {
                 run.Do(step);
-                run.Until(() => run.Shown.Contains($"list lvValetParking: {rows} rows"));
-                Assert.Contains($"list lvValetParking: {rows} rows", run.Shown);
+                run.Until($"list lvValetParking: {rows} rows");
             }
         }
 
