@@ -133,13 +133,20 @@ namespace RalmeLin.Droid
 			Bitmap bitmap = null;
 			using (var webClient = new WebClient())
 			{
-				// DownloadData blocks and throws on network failure, and the exception is not
-				// caught here.
-				var imageBytes = webClient.DownloadData(url);
-				if (imageBytes != null && imageBytes.Length > 0)
+				// DownloadData blocks; a logo that cannot be downloaded gives null, as one that
+				// cannot be decoded does.
+				try
 				{
-					// DecodeByteArray returns null when the bytes are not a decodable image.
-					bitmap = BitmapFactory.DecodeByteArray(imageBytes, 0, imageBytes.Length);
+					var imageBytes = webClient.DownloadData(url);
+					if (imageBytes != null && imageBytes.Length > 0)
+					{
+						// DecodeByteArray returns null when the bytes are not a decodable image.
+						bitmap = BitmapFactory.DecodeByteArray(imageBytes, 0, imageBytes.Length);
+					}
+				}
+				catch (Exception e)
+				{
+					Console.WriteLine("Unable to load logo :" + e.Message);
 				}
 			}
 			return bitmap;
@@ -206,15 +213,7 @@ namespace RalmeLin.Droid
 			}
 			else
 			{
-				try
-				{
-					bitmap = GetImageBitmapFromUrl(strLogo);
-				}
-				catch (Exception e)
-				{
-					Console.WriteLine("Unable to load logo :" + e.Message);
-					bitmap = null;
-				}
+				bitmap = GetImageBitmapFromUrl(strLogo);
 				if (bitmap == null)
 				{
 					return new byte[0];
@@ -252,15 +251,7 @@ namespace RalmeLin.Droid
 				}
 				else
 				{
-					try
-					{
-						bitmap = GetImageBitmapFromUrl(strLogo);
-					}
-					catch (Exception e)
-					{
-						Console.WriteLine("Unable to load logo :" + e.Message);
-						bitmap = null;
-					}
+					bitmap = GetImageBitmapFromUrl(strLogo);
 					if (bitmap != null)
 					{
 						bitmap = downscaleToMaxAllowedDimensionBLE(bitmap);
