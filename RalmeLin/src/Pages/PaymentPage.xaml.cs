@@ -83,17 +83,11 @@ namespace RalmeLin.Pages
                         Navigation.RemovePage(paymentScanPage);
                     }
 
-                    Device.BeginInvokeOnMainThread(() =>
-                    {
-                        Navigation.PopAsync(false);
-                    });
+                    Navigation.PopAsync(false);
                 }
                 else if (tt == typeof(PaymentPage))
                 {
-                    Device.BeginInvokeOnMainThread(() =>
-                    {
-                        Navigation.PopAsync(false);
-                    });
+                    Navigation.PopAsync(false);
                 }
             });
         }
