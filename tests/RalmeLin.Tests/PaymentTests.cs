@@ -37,6 +37,8 @@ namespace RalmeLin.Tests
             Assert.StartsWith("== OfflinePaymentPage", run.Shown);
             foreach (var method in new[] { "TnG e-wallet", "Boost", "GrabPay", "Visa", "Mastercard", T("cash"), T("other") })
                 Assert.Contains("label: " + method + "\n", run.Shown);
+            // Thirty idle seconds after PaymentPage opened, it closes from under the offline page too.
+            Assert.StartsWith("== ValetParkingCheckOutPage", run.Do("wait 31"));
         }
 
         // J12a: the gateway page, once the payment is paid, returns to success; the car is checked out and the receipt shows.

@@ -69,10 +69,12 @@ namespace RalmeLin.Pages
 
             Device.BeginInvokeOnMainThread(() =>
             {
-                var tt = Navigation.NavigationStack.Last().GetType();
+                var top = Navigation.NavigationStack.Last();
+                var tt = top.GetType();
 
                 // If the officer has moved on to offline payment, this page is removed from under it
-                // and the offline page is popped, returning to the page before this one.
+                // and the offline page is popped through its own Navigation (this page's no longer
+                // reaches the stack once removed), returning to the page before this one.
                 if (tt == typeof(OfflinePaymentPage))
                 {
                     // Last() throws if no PaymentPage is in the stack, so the null check never takes
@@ -83,7 +85,7 @@ namespace RalmeLin.Pages
                         Navigation.RemovePage(paymentScanPage);
                     }
 
-                    Navigation.PopAsync(false);
+                    top.Navigation.PopAsync(false);
                 }
                 else if (tt == typeof(PaymentPage))
                 {
