@@ -18,7 +18,7 @@ namespace RalmeLin.Tests
             return File.Exists(file) ? Encoding.UTF8.GetString(File.ReadAllBytes(file)) : "";
         }
 
-        // J9 on a Sunmi terminal: the paid valet ticket goes as ESC/POS to the inner printer's Bluetooth socket.
+        // On a Sunmi terminal: the paid valet ticket goes as ESC/POS to the inner printer's Bluetooth socket.
         [Fact]
         public void SunmiPrintsValetTicketToInnerPrinter()
         {
@@ -44,7 +44,7 @@ namespace RalmeLin.Tests
             Assert.Equal("", Sent(run));
         }
 
-        // J9 on a phone with a BLE printer: the scan finds the K219 printer and the ticket goes to its paired socket.
+        // On a phone with a BLE printer: the scan finds the K219 printer and the ticket goes to its paired socket.
         [Fact]
         public void BlePrinterPrintsValetTicket()
         {
@@ -70,7 +70,7 @@ namespace RalmeLin.Tests
         static void CheckOutBySunmi(AppRun run, int method) =>
             run.Do("tap StackValet", "row 2", "tap BtnCheckOut", "tap BtnProceed", "tap imgCardPayment", "row " + method);
 
-        // J12c: the host's payment app, a billing service, answers the card payment unpaid: nothing posted, the failure shows.
+        // The host's payment app, a billing service, answers the card payment unpaid: nothing posted, the failure shows.
         [Fact]
         public void SunmiCardPaymentAnsweredUnpaidFails()
         {
@@ -88,7 +88,7 @@ namespace RalmeLin.Tests
             run.Until(() => run.Shown.Contains(shows));
         }
 
-        // J12c: a card payment on the Sunmi terminal; the payment app's paid answer (Visa) is posted as the transaction.
+        // A card payment on the Sunmi terminal; the payment app's paid answer (Visa) is posted as the transaction.
         [Fact]
         public void SunmiCardPaymentPostsDecodedTransactionAndShowsReceipt()
         {

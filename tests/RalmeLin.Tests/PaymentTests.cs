@@ -26,7 +26,7 @@ namespace RalmeLin.Tests
             lock (run.Server.Store.Gate) run.Server.Store.FindPayment(reference).status = "paid";
         }
 
-        // J12: checking out an unpaid car offers online and offline payment; offline lists the seven methods.
+        // Checking out an unpaid car offers online and offline payment; offline lists the seven methods.
         [Fact]
         public void CheckoutOfUnpaidCarOffersOnlineAndOfflinePayment()
         {
@@ -41,7 +41,7 @@ namespace RalmeLin.Tests
             Assert.StartsWith("== ValetParkingCheckOutPage", run.Do("wait 31"));
         }
 
-        // J12a: the gateway page, once the payment is paid, returns to success; the car is checked out and the receipt shows.
+        // The gateway page, once the payment is paid, returns to success; the car is checked out and the receipt shows.
         [Fact]
         public void PaidOnlinePaymentChecksCarOutAndShowsReceipt()
         {
@@ -60,7 +60,7 @@ namespace RalmeLin.Tests
             Assert.Equal(0, entry.isOfflinePayment);
         }
 
-        // J12a: cancel on the gateway goes back without a dialog; leaving it unpaid returns to fail and shows payment_fail_msg.
+        // Cancel on the gateway goes back without a dialog; leaving it unpaid returns to fail and shows payment_fail_msg.
         [Fact]
         public void GatewayCancelGoesBackQuietlyAndUnpaidFails()
         {
@@ -91,7 +91,7 @@ namespace RalmeLin.Tests
             Assert.Equal(0, Entry(run, 101).status);
         }
 
-        // J12b: offline card payment: Confirm waits for a transaction id, the server holds card (0) / MasterCard (5), the car exits.
+        // Offline card payment: Confirm waits for a transaction id, the server holds card (0) / MasterCard (5), the car exits.
         [Fact]
         public void OfflineCardPaymentNeedsTransactionIdAndChecksCarOut()
         {
@@ -104,7 +104,7 @@ namespace RalmeLin.Tests
             Assert.Equal((0, 5, 1, "MC-778", 2), (entry.paymentMethod.Value, entry.offlinePaymentMode, entry.isOfflinePayment, entry.paymentReference, entry.status));
         }
 
-        // J12d: a car checked in moments ago on the grace-period lot owes nothing; Confirm needs no transaction id.
+        // A car checked in moments ago on the grace-period lot owes nothing; Confirm needs no transaction id.
         [Fact]
         public void ZeroAmountCheckoutConfirmsWithoutTransactionId()
         {
@@ -119,7 +119,7 @@ namespace RalmeLin.Tests
             Assert.Equal((1, 6, "", 2), (entry.paymentMethod.Value, entry.offlinePaymentMode, entry.paymentReference, entry.status));
         }
 
-        // J12e + rule: leaving an unfinished penalty payment posts a failure (paymentStatus 1) with each offline method's
+        // Rule: leaving an unfinished penalty payment posts a failure (paymentStatus 1) with each offline method's
         // paymentMethod/offlinePaymentMode: TnG/Boost/GrabPay 2 (1/2/3), Visa/MasterCard 0 (4/5), Cash 1 (6), Other 100 (100).
         [Fact]
         public void LeavingPenaltyPaymentReportsFailureWithMethodCodes()
@@ -137,7 +137,7 @@ namespace RalmeLin.Tests
             Assert.Equal(0, store.D.penalties.Single(p => p.id == 201).status);
         }
 
-        // J10 + J13: pay now at check-in opens the payment choice; paid in cash, the receipt view prints a TICKET; the car stays parked, paid.
+        // Pay now at check-in opens the payment choice; paid in cash, the receipt view prints a TICKET; the car stays parked, paid.
         [Fact]
         public void PayNowAtCheckInPrintsTicket()
         {
@@ -154,7 +154,7 @@ namespace RalmeLin.Tests
             Assert.Equal(("PAY1", 1, 6, 1), (entry.vehicleNo, entry.paymentMethod.Value, entry.offlinePaymentMode, entry.status));
         }
 
-        // J13: the checkout receipt prints In and Out lines under RECEIPT.
+        // The checkout receipt prints In and Out lines under RECEIPT.
         [Fact]
         public void CheckoutReceiptPrintsInAndOut()
         {
@@ -166,7 +166,7 @@ namespace RalmeLin.Tests
             Assert.Contains("\"Out:", log);
         }
 
-        // J18: pay penalty 201 offline in cash: an invoice is billed and paid, the penalty is paid, the receipt prints.
+        // Pay penalty 201 offline in cash: an invoice is billed and paid, the penalty is paid, the receipt prints.
         [Fact]
         public void PenaltyPaidInCashIsPaidOnServerAndPrintsReceipt()
         {

@@ -25,7 +25,7 @@ namespace RalmeLin.Tests
             return file;
         }
 
-        // J15: the unpaid penalties, the lot filter and refresh, and a row opens its detail with the row's rule id.
+        // The unpaid penalties, the lot filter and refresh, and a row opens its detail with the row's rule id.
         [Fact]
         public void ListsActivePenaltiesFiltersByLotAndOpensDetail()
         {
@@ -43,7 +43,7 @@ namespace RalmeLin.Tests
             Assert.Equal(3, record.penaltyRuleId);
         }
 
-        // J16 + image resize: two photos (one larger than maxSize), submit, success, detail; the server holds the
+        // Image resize: two photos (one larger than maxSize), submit, success, detail; the server holds the
         // penalty and both photos, the large one scaled to a longer side of maxSize (1024), the small one as it was.
         [Fact]
         public void IssuesPenaltyWithPhotosUploadedAndResized()
@@ -74,7 +74,7 @@ namespace RalmeLin.Tests
             Assert.Equal(new[] { (1024, 512), (300, 200) }, sizes);
         }
 
-        // J17: a photo opens in the zoom view and closes again; the summons prints with its lines and the record's QR.
+        // A photo opens in the zoom view and closes again; the summons prints with its lines and the record's QR.
         [Fact]
         public void ViewsPenaltyZoomsPhotoAndPrintsSummon()
         {
@@ -94,7 +94,7 @@ namespace RalmeLin.Tests
             Assert.Equal("P_201_11", AppRun.Qr(log));
         }
 
-        // J19: paid penalties, lot filter, detail with payment facts and the receipt printed.
+        // Paid penalties, lot filter, detail with payment facts and the receipt printed.
         [Fact]
         public void PenaltyHistoryListsPaidOpensDetailAndPrintsReceipt()
         {
@@ -116,7 +116,7 @@ namespace RalmeLin.Tests
             Assert.Contains("PrinterManager.printPage(0)", log);
         }
 
-        // J15 + J19 paging: past the second page of 50 the unpaid and the paid lists go on loading as rows come into view.
+        // Paging: past the second page of 50 the unpaid and the paid lists go on loading as rows come into view.
         [Fact]
         public void PenaltyListsPageFiftyAtATime()
         {

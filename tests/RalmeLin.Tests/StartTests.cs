@@ -17,7 +17,7 @@ namespace RalmeLin.Tests
 {
     public class StartTests
     {
-        // J1 + J2: the device registers itself, the welcome page leads to login, and login reaches the home page.
+        // The device registers itself, the welcome page leads to login, and login reaches the home page.
         [Fact]
         public void RegistersDeviceAndLogsInToHome()
         {
@@ -28,7 +28,7 @@ namespace RalmeLin.Tests
             Assert.Contains("== HomePage", run.Shown);
         }
 
-        // J1: a device the server doesn't hold stays on MobileIDPage, retrying every 10 s; once registered there, it goes on.
+        // A device the server doesn't hold stays on MobileIDPage, retrying every 10 s; once registered there, it goes on.
         [Fact]
         public void UnregisteredDeviceWaitsOnMobileIdPage()
         {
@@ -40,7 +40,7 @@ namespace RalmeLin.Tests
             Assert.Contains("== WelcomePage", run.Do("wait 6"));
         }
 
-        // J1: after login the texts of the officer's language come from the downloaded language file (officer2: Malay).
+        // After login the texts of the officer's language come from the downloaded language file (officer2: Malay).
         [Fact]
         public void LoginLoadsOfficersLanguage()
         {
@@ -77,7 +77,7 @@ namespace RalmeLin.Tests
 
         static string Qr(object view) => JsonSerializer.SerializeToNode(view)["qrCodeEncryptedData"].GetValue<string>();
 
-        // J1: a saved login logs in again by itself at the next start.
+        // A saved login logs in again by itself at the next start.
         [Fact]
         public void SavedLoginLogsInAtNextStart()
         {
@@ -88,7 +88,7 @@ namespace RalmeLin.Tests
             Assert.Equal(2, run.Server.Store.Tokens.Values.Count(id => id == 1));
         }
 
-        // J1: a saved login the server now refuses ends on the welcome page with the reason.
+        // A saved login the server now refuses ends on the welcome page with the reason.
         [Fact]
         public void SavedLoginRefusedAtNextStartShowsWelcomeAndReason()
         {
@@ -107,7 +107,7 @@ namespace RalmeLin.Tests
             run.Do("tap CloseButton");
         }
 
-        // J2: the login button stays disabled (a tap does nothing) until both username and password are filled.
+        // The login button stays disabled (a tap does nothing) until both username and password are filled.
         [Fact]
         public void LoginButtonDisabledUntilUsernameAndPasswordFilled()
         {
@@ -118,7 +118,7 @@ namespace RalmeLin.Tests
             Assert.DoesNotContain("(disabled)", run.Do("type EntryUsernameStack officer1"));
         }
 
-        // J2: a refused login stays on the login page and says why; nothing is saved.
+        // A refused login stays on the login page and says why; nothing is saved.
         [Fact]
         public void RefusedLoginShowsReason()
         {
@@ -133,7 +133,7 @@ namespace RalmeLin.Tests
             Assert.Empty(run.Server.Store.Tokens);
         }
 
-        // J3: on the saved account's login page, "remove password" asks for the password only (login enabled once it is typed); "remove account" forgets the user.
+        // On the saved account's login page, "remove password" asks for the password only (login enabled once it is typed); "remove account" forgets the user.
         [Fact]
         public void RemovePasswordThenAccountFromDevice()
         {
@@ -157,7 +157,7 @@ namespace RalmeLin.Tests
             Assert.Null(Saved(run)["SettingInfo.UserName"]);
         }
 
-        // J4: log out ends on the welcome page and drops the server's token; the saved credentials stay unless the box is ticked.
+        // Log out ends on the welcome page and drops the server's token; the saved credentials stay unless the box is ticked.
         [Fact]
         public void LogOutWithAndWithoutRemovingSavedCredentials()
         {
@@ -173,7 +173,7 @@ namespace RalmeLin.Tests
             Assert.Null(Saved(run)["SettingInfo.UserName"]);
         }
 
-        // J5: the app's own version shows nothing; a version file that puts the app's code below the minimum or in the
+        // The app's own version shows nothing; a version file that puts the app's code below the minimum or in the
         // obsolete list forces the update dialog (no close, back ignored), whose button downloads the new APK.
         [Fact]
         public void ObsoleteVersionForcesUpdate()
@@ -208,7 +208,7 @@ namespace RalmeLin.Tests
             }
         }
 
-        // J5: a max code above the app's offers the update once; after "Later" it isn't offered again for that code.
+        // A max code above the app's offers the update once; after "Later" it isn't offered again for that code.
         [Fact]
         public void NewerVersionOffersUpdateOnce()
         {
@@ -220,7 +220,7 @@ namespace RalmeLin.Tests
             Assert.DoesNotContain("== popup", Restart());
         }
 
-        // J6: scanning a ticket or summons QR opens its record: parked car, checked-out car, active and settled penalty.
+        // Scanning a ticket or summons QR opens its record: parked car, checked-out car, active and settled penalty.
         [Fact]
         public void ScanQrOpensRecord()
         {
@@ -241,7 +241,7 @@ namespace RalmeLin.Tests
             Open(st.PenaltyView(st.D.penalties.First(p => p.id == 204), run.Server.BaseUrl), "PenaltyHistoryDetailPage", "NGS7788");
         }
 
-        // J6: a QR that is not one of the app's codes (not decryptable, or an unknown kind) shows the invalid-QR dialog on the home page.
+        // A QR that is not one of the app's codes (not decryptable, or an unknown kind) shows the invalid-QR dialog on the home page.
         [Fact]
         public void ScanInvalidQrShowsDialog()
         {

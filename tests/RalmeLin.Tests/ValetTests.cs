@@ -17,7 +17,7 @@ namespace RalmeLin.Tests
                 run.Server.Store.CreateEntry(run.Server.Store.D.officers[0], lotId, 0, vehicleNo, "", Store.NowStr(run.Server.Store.D.companies[0]));
         }
 
-        // J7: the parked (not checked out) cars, filtered by lot; pull-to-refresh shows a car parked meanwhile.
+        // The parked (not checked out) cars, filtered by lot; pull-to-refresh shows a car parked meanwhile.
         [Fact]
         public void ListsParkedCarsByLotAndRefreshes()
         {
@@ -34,7 +34,7 @@ namespace RalmeLin.Tests
             Assert.Contains("WPL2222", shown);
         }
 
-        // J7 + J14 paging: when the last row comes into view the next 50 are fetched and added, past the second page;
+        // Paging: when the last row comes into view the next 50 are fetched and added, past the second page;
         // a lot picked after paging pages again from its first 50.
         [Fact]
         public void PagesParkedAndHistoryCarsFiftyAtATime()
@@ -53,7 +53,7 @@ namespace RalmeLin.Tests
             }
         }
 
-        // J8: a car checked in is held by the server with its lot, vehicle and time in (company timezone); details open as new.
+        // A car checked in is held by the server with its lot, vehicle and time in (company timezone); details open as new.
         [Fact]
         public void ChecksCarInAndServerHoldsEntry()
         {
@@ -70,7 +70,7 @@ namespace RalmeLin.Tests
             Assert.True(Math.Abs((Store.Now(run.Server.Store.D.companies[0]) - timeIn).TotalMinutes) < 2, entry.timeIn);
         }
 
-        // J8 from a list filtered to another lot: back from the check-in the list is under "All" and holds the new car.
+        // From a list filtered to another lot: back from the check-in the list is under "All" and holds the new car.
         [Fact]
         public void CheckInFromFilteredListShowsNewCarUnderAll()
         {
@@ -81,7 +81,7 @@ namespace RalmeLin.Tests
             Assert.Contains("list lvValetParking: 5 rows\n  row 0: WMA1234", shown);
         }
 
-        // J9: a parked car's record shows the per-entry fee; its ticket prints with the record's QR.
+        // A parked car's record shows the per-entry fee; its ticket prints with the record's QR.
         [Fact]
         public void ViewsRecordFeeAndPrintsTicket()
         {
@@ -102,7 +102,7 @@ namespace RalmeLin.Tests
             Assert.Contains("PrinterManager.printPage", run.Screen.Log());
         }
 
-        // J10 rule: a zero fee skips the payment choice and goes straight to the (offline) payment details.
+        // Rule: a zero fee skips the payment choice and goes straight to the (offline) payment details.
         [Fact]
         public void ZeroFeePayNowGoesToPaymentDetails()
         {
@@ -114,7 +114,7 @@ namespace RalmeLin.Tests
             Assert.Contains("== PaymentDetailPage", run.Do("tap BtnPayNow"));
         }
 
-        // J11: a car paid at check-in is checked out: the server marks it out (status 2), the out time shows, the receipt prints.
+        // A car paid at check-in is checked out: the server marks it out (status 2), the out time shows, the receipt prints.
         [Fact]
         public void ChecksPaidCarOutAndPrintsReceipt()
         {
@@ -155,7 +155,7 @@ namespace RalmeLin.Tests
             Assert.Contains("label descParkingFare: RM 4.00", shown);
         }
 
-        // J8 rules: the registration number stops at 10 characters; without a lot the submit button stays disabled.
+        // Rules: the registration number stops at 10 characters; without a lot the submit button stays disabled.
         [Fact]
         public void RegistrationLimitAndSubmitNeedsLot()
         {
@@ -169,7 +169,7 @@ namespace RalmeLin.Tests
             Assert.Equal(6, run.Server.Store.D.valetEntries.Count);
         }
 
-        // J14: completed entries listed; the detail shows total, discount and payment type; the receipt prints.
+        // Completed entries listed; the detail shows total, discount and payment type; the receipt prints.
         [Fact]
         public void ShowsHistoryDetailAndPrintsReceipt()
         {
@@ -189,7 +189,7 @@ namespace RalmeLin.Tests
             Assert.Equal("V_90_2", AppRun.Qr(log));
         }
 
-        // J14 filters: lot; a half-set date range is not applied; an inverted range is corrected; whole days are covered.
+        // Filters: lot; a half-set date range is not applied; an inverted range is corrected; whole days are covered.
         [Fact]
         public void HistoryFiltersByLotAndDateRange()
         {
