@@ -152,12 +152,6 @@ namespace RalmeLin.General
                 Console.WriteLine($"File uploaded to {TTHttp.DOMAIN_S3}/{TTHttp.BUCKET_NAME}/{s3File.FolderPath}{s3File.FileName}");
                 return true;
             }
-            catch (AmazonS3Exception ex)
-            {
-                Console.WriteLine($"Failed uploading to S3 Bucket");
-                Console.WriteLine(ex.StackTrace);
-                return false;
-            }
             catch (Exception ex)
             {
                 Console.WriteLine($"Failed uploading to S3 Bucket");
