@@ -48,6 +48,11 @@ namespace RalmeLin.Tests
             run.Do("tap BtnLogin", "type EntryUsernameStack officer2", "type EntryPasswordStack Pass@456", "tap BtnLogin");
             run.Until(() => run.Shown.Contains("lblPageTitle: Utama"));
             Assert.Contains("lblPageTitle: Letak Kereta Valet", run.Do("tap StackValet"));
+            // Logged in again the same day, the texts already downloaded stay in use: none is fetched, so a CDN that is down loses none.
+            run.Do("back", "tap BtnLogout", "tap Yes");
+            lock (run.Server.Store.Gate) run.Server.Store.D.languages.Clear();
+            run.Do("tap BtnLogin", "tap BtnLogin", "wait 1");
+            Assert.Contains("lblPageTitle: Letak Kereta Valet", run.Do("tap StackValet"));
         }
 
         // The program started again on the same device (data folder), as a new process: the app's per-process flags reset.

@@ -74,8 +74,8 @@ namespace RalmeLin.General
             }
             else
             {
-                //If expired
-                if (DateTime.UtcNow > Instance.langObj.lastUpdate)
+                //If expired: lastUpdate is the download time, and the texts keep for a day after it
+                if (DateTime.UtcNow > Instance.langObj.lastUpdate.AddDays(1))
                 {
                     // Expired data is downloaded again even when the version and language still
                     // match.
