@@ -326,17 +326,18 @@ namespace RalmeLin.General
 
             try
             {
-                // The mode byte 0 is sent first, so the size and style byte applies on top of a
+                // The writes are cold observables, so each is run and waited for in turn. The mode
+                // byte 0 is sent first, so the size and style byte applies on top of a
                 // reset rather than on the previous mode. Size 2 with style 1, and any size or
                 // style outside 1-3 and 1-2, leave the reset in place.
                 byte[] bytes = new byte[] { 27, 33, 00 };
                 byte[] thirdbytes = new byte[] { 27, 33, 00 };
 
-                _savedCharacteristic.Write(bytes, true);
+                _savedCharacteristic.Write(bytes, true).Wait();
                 if (size == 1 && style == 1)
                 {
                     thirdbytes[2] = 0x10;
-                    _savedCharacteristic.Write(thirdbytes, true);
+                    _savedCharacteristic.Write(thirdbytes, true).Wait();
                 }
                 else if (size == 2 && style == 1)
                 {
@@ -345,41 +346,41 @@ namespace RalmeLin.General
                 else if (size == 3 && style == 1)
                 {
                     thirdbytes[2] = 0x03;
-                    _savedCharacteristic.Write(thirdbytes, true);
+                    _savedCharacteristic.Write(thirdbytes, true).Wait();
 
                 }
                 if (size == 1 && style == 2)
                 {
                     thirdbytes[2] = 0x18;
-                    _savedCharacteristic.Write(thirdbytes, true);
+                    _savedCharacteristic.Write(thirdbytes, true).Wait();
                 }
                 else if (size == 2 && style == 2)
                 {
                     thirdbytes[2] = 0x08;
-                    _savedCharacteristic.Write(thirdbytes, true);
+                    _savedCharacteristic.Write(thirdbytes, true).Wait();
                 }
                 else if (size == 3 && style == 2)
                 {
                     thirdbytes[2] = 0x0B;
-                    _savedCharacteristic.Write(thirdbytes, true);
+                    _savedCharacteristic.Write(thirdbytes, true).Wait();
                 }
                 // An align value outside 0-2 sends nothing, so the previous alignment stays.
                 switch (align)
                 {
                     case 0:
-                        _savedCharacteristic.Write(ESC_ALIGN_LEFT, true);
+                        _savedCharacteristic.Write(ESC_ALIGN_LEFT, true).Wait();
                         break;
                     case 1:
-                        _savedCharacteristic.Write(ESC_ALIGN_CENTER, true);
+                        _savedCharacteristic.Write(ESC_ALIGN_CENTER, true).Wait();
                         break;
                     case 2:
-                        _savedCharacteristic.Write(ESC_ALIGN_RIGHT, true);
+                        _savedCharacteristic.Write(ESC_ALIGN_RIGHT, true).Wait();
                         break;
                 }
 
                 // Prints TextToPrint, not anything passed in.
-                _savedCharacteristic.Write(Encoding.UTF8.GetBytes(TextToPrint + "\n"), true);
-                _savedCharacteristic.Write(LF, true);
+                _savedCharacteristic.Write(Encoding.UTF8.GetBytes(TextToPrint + "\n"), true).Wait();
+                _savedCharacteristic.Write(LF, true).Wait();
             }
             catch (Exception e)
             {
