@@ -101,7 +101,7 @@ namespace RalmeLin.General
 
         /// <summary>
         /// Recursive: each call uploads the first pending file, then calls itself again. Clearing
-        /// _IsUploading stops the loop before the next file.
+        /// _IsUploading, or a failed upload, stops the loop before the next file.
         /// </summary>
         private async Task UploadQueuedFile()
         {
@@ -115,6 +115,13 @@ namespace RalmeLin.General
                 // A failed upload leaves IsUploaded false, so the same file is picked again on the
                 // next pass.
                 queue.IsUploaded = isSucccess;
+                if (!isSucccess)
+                {
+                    // The next pass is the next StartUploadQueue: a failure stops the queue
+                    // instead of retrying at once.
+                    _IsUploading = false;
+                    return;
+                }
 
                 // next queue
                 await UploadQueuedFile();
