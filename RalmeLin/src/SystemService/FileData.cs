@@ -297,8 +297,8 @@ namespace RalmeLin.SystemService
 
 
         /// <summary>
-        /// Matches renameFile except in the AttachPenaltyPhoto case, which adds attachmentNumber to
-        /// the hashed text.
+        /// Matches renameFile except in the AttachPenaltyPhoto and default cases, which add
+        /// attachmentNumber to the hashed text.
         /// </summary>
         private string renamePenaltyFile(int attachmentNumber
                                   , string uid
@@ -334,7 +334,8 @@ namespace RalmeLin.SystemService
                         raw = SettingInfo.User_ID.ToString()
                         + "-" + uid;
                         raw2 = SettingInfo.User_ID.ToString()
-                        + DateTime.UtcNow.ToString("yyyy-mm-dd HH:mm:ss");
+                        + DateTime.UtcNow.ToString("yyyy-mm-dd HH:mm:ss")
+                        + attachmentNumber.ToString();
 
                         return raw + "-" + CommonService.MD5Hash(raw2) + (isResized ? RalmeLin.Constant.Constants.attachment_resize : string.Empty);
             }
