@@ -288,6 +288,9 @@ namespace RalmeLin.Droid
         };
 
         private bool isAskingPermission; 
+        // Permissions AskPermission has requested: a denied one with no rationale to show counts as
+        // never ask again only once asked, as Android shows no rationale before the first request either.
+        private readonly HashSet<string> askedPermissions = new HashSet<string>();
         private bool isShowPermissionDialog = true;
 
         AppPermission CurrentAppPermission;
@@ -518,6 +521,7 @@ namespace RalmeLin.Droid
             if (Permissions.Length > 0)
             {
                 isAskingPermission = true;
+                askedPermissions.UnionWith(Permissions);
                 // The enum value doubles as the request code matched in
                 // OnRequestPermissionsResult.
                 RequestPermissions(Permissions, (int)permission);
@@ -525,8 +529,8 @@ namespace RalmeLin.Droid
         }
 
         /// <summary>
-        /// Allowed when every permission is granted. NotAllowed when any permission has no
-        /// rationale to show. Otherwise Unknown.
+        /// Allowed when every permission is granted. NotAllowed when any permission already asked
+        /// for is still denied with no rationale to show. Otherwise Unknown.
         /// </summary>
         public sPermissionStatus GetPermissionStatus(AppPermission type)
         {
@@ -570,7 +574,7 @@ namespace RalmeLin.Droid
             bool result = false;
             foreach (var permission in permissionList)
             {
-                if (!ShouldShowRequestPermissionRationale(permission))
+                if (askedPermissions.Contains(permission) && CheckSelfPermission(permission) == Android.Content.PM.Permission.Denied && !ShouldShowRequestPermissionRationale(permission))
                 {
                     result = true;
                     break;
